@@ -1,0 +1,25 @@
+using System;
+using System.Data;
+using miraTor.Model;
+using miraTor.DAL;
+namespace miraTor.BLL
+{
+	/// <summary>
+	/// 业务逻辑类:PE_Dict_ChargeItem_Detail
+	/// </summary>
+	public class BLL_PE_Dict_ChargeItem_Detail
+	{
+		private readonly DAL_PE_Dict_ChargeItem_Detail dal = new DAL_PE_Dict_ChargeItem_Detail();
+		public BLL_PE_Dict_ChargeItem_Detail()
+		{}
+		#region  BasicMethod
+		/// <summary>
+		/// 获得前几行数据(指定字段)
+		/// </summary>
+		public DataSet GetList(int Top,string strSelect,string strWhere,string filedOrder)
+		{
+			return dal.GetList(Top,strSelect,strWhere,filedOrder);
+		}
+		#endregion  BasicMethod
+	}
+}

@@ -1,0 +1,83 @@
+using System;
+using System.Data;
+using miraTor.Model;
+using miraTor.DAL;
+namespace miraTor.BLL
+{
+	/// <summary>
+	/// 业务逻辑类:PE_Dict_PriceItem
+	/// </summary>
+	public class BLL_PE_Dict_PriceItem
+	{
+		private readonly DAL_PE_Dict_PriceItem dal = new DAL_PE_Dict_PriceItem();
+		public BLL_PE_Dict_PriceItem()
+		{}
+		#region  BasicMethod
+		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		public int Add(Model_PE_Dict_PriceItem model)
+		{
+			return dal.Add(model);
+		}
+		/// <summary>
+		/// 更新一条数据
+		/// </summary>
+		public bool Update(Model_PE_Dict_PriceItem model)
+		{
+			return dal.Update(model);
+		}
+		/// <summary>
+		/// 得到一个对象实体
+		/// </summary>
+		public Model_PE_Dict_PriceItem GetModel(int ID)
+		{
+			return dal.GetModel(ID);
+		}
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		public DataSet GetList(string strWhere)
+		{
+			return dal.GetList(strWhere);
+		}
+		/// <summary>
+		/// 获得前几行数据
+		/// </summary>
+		public DataSet GetList(int Top,string strWhere,string filedOrder)
+		{
+			return dal.GetList(Top,strWhere,filedOrder);
+		}
+		/// <summary>
+		/// 获取记录总数
+		/// </summary>
+		public int GetRecordCount(string strWhere)
+		{
+			return dal.GetRecordCount(strWhere);
+		}
+		/// <summary>
+		/// 分页获取数据列表
+		/// </summary>
+		public DataSet GetListByPage(string strSelect,string strWhere, string orderby, int startIndex, int endIndex)
+		{
+			return dal.GetListByPage(strSelect,strWhere,orderby,startIndex,endIndex);
+		}
+		/// <summary>
+		/// 获得前几行数据(指定字段)
+		/// </summary>
+		public DataSet GetList(int Top,string strSelect,string strWhere,string filedOrder)
+		{
+			return dal.GetList(Top,strSelect,strWhere,filedOrder);
+		}
+		#endregion  BasicMethod
+		#region  ExtensionMethod
+		/// <summary>
+		/// 得到一个对象实体(按PriceItemGuid)
+		/// </summary>
+		public Model_PE_Dict_PriceItem GetModel(Guid PriceItemGuid)
+		{
+			return dal.GetModel(PriceItemGuid);
+		}
+		#endregion  ExtensionMethod
+	}
+}
