@@ -1,0 +1,115 @@
+using System;
+using System.Data;
+using miraTor.Class;
+using miraTor.DAL;
+using miraTor.Helper;
+using miraTor.Model;
+using Xunit;
+
+namespace miraTor.Tests
+{
+    [Collection("db")]
+    public class SqlServerTests
+    {
+        private readonly TestDb db;
+
+        public SqlServerTests(TestDb db) { this.db = db; }
+
+        [Fact]
+        public void DAL_PE_User_AddThenGetModelByNameAndMD5PasswordThenUpdate()
+        {
+            var dal = new DAL_PE_User();
+            string name = "u" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var model = new Model_PE_User
+            {
+                UserType = 2, UserDepartmentType = 1, UserSection = 1, UserDepartment = "1", UserName = name,
+                UserPassword = Helper_Encrypt.MD5Encrypt("123456"), UserTrueName = "张医生", UserQualification = 1, UserFreeJurisdiction = 0,
+                UserInfoModify = 1, UserCreationTime = new DateTime(2015, 11, 9, 14, 3, 5), UserOrder = 3, UserDisplay = 1,
+                UserPower = "A@体检登记", UserSignatureImage = new byte[] { 1, 2, 3 }, UserAgent = "", UserExtShootMode = 0
+            };
+            int id = dal.Add(model);
+            Assert.True(id > 0);
+
+            Model_PE_User read = dal.GetModel(name, Helper_Encrypt.MD5Encrypt("123456").ToLowerInvariant());
+            Assert.Equal(id, read.ID);
+            Assert.Equal("张医生", read.UserTrueName);
+            Assert.Equal(new DateTime(2015, 11, 9, 14, 3, 5), read.UserCreationTime);
+            Assert.Equal(new byte[] { 1, 2, 3 }, read.UserSignatureImage);
+            Assert.Null(read.UserExtExaminePrint);
+            Assert.Null(dal.GetModel(name, Helper_Encrypt.MD5Encrypt("654321")));
+
+            read.UserTrueName = "李医生";
+            read.UserOrder = 9;
+            Assert.True(dal.Update(read));
+            Model_PE_User updated = dal.GetModel(id);
+            Assert.Equal("李医生", updated.UserTrueName);
+            Assert.Equal(9, updated.UserOrder);
+        }
+
+        [Fact]
+        public void DAL_PE_UserProfiles_GetListByPage_ReturnsTheSecondPageInOrder()
+        {
+            var dal = new DAL_PE_UserProfiles();
+            string tag = "p" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var ids = new int[5];
+            for (int i = 0; i < 5; i++)
+                ids[i] = dal.Add(new Model_PE_UserProfiles { UserProfilesGUID = Guid.NewGuid(), UserProfilesName = tag + i, UserProfilesSex = 2 });
+
+            DataTable page = dal.GetListByPage("ID,UserProfilesName,CAST(UserProfilesSex as Nvarchar(20))", "[UserProfilesName] Like '" + tag + "%'", "ID Desc", 3, 4).Tables[0];
+
+            Assert.Equal(2, page.Rows.Count);
+            Assert.Equal(ids[2], (int)page.Rows[0]["ID"]);
+            Assert.Equal(ids[1], (int)page.Rows[1]["ID"]);
+            Assert.Equal("2", page.Rows[0][2]);
+            Assert.Equal(5, dal.GetRecordCount("[UserProfilesName] Like '" + tag.ToUpperInvariant() + "%'"));
+        }
+
+        [Fact]
+        public void GetSingle_GivesNullForTheSumOfNoRows()
+        {
+            string user = "n" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string sql = "Select Sum([CheckUpMoney_RealPrice]) From [PE_CheckUp] Where [CheckUpPay] = 1 And [ChekUpToll] = '" + user + "'";
+            Assert.Null(Helper_SQL.GetSingle(sql));
+
+            Helper_SQL.ExecuteSql("insert into PE_CheckUp(CheckUpGuid,CheckUpPay,ChekUpToll,CheckUpMoney_RealPrice) values ('" + Guid.NewGuid() + "',1,'" + user + "',120.50)");
+            Assert.Equal(120.50m, (decimal)Helper_SQL.GetSingle(sql));
+        }
+
+        [Fact]
+        public void FormsSql_DateTextOfTheCurrentCultureIsStoredAndMatchedByDateDiff()
+        {
+            // 体检收费 writes DateTime.Now as text and 日报结算 sums the day with DateDiff(d, ..).
+            string user = "t" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Helper_SQL.ExecuteSql("insert into PE_CheckUp(CheckUpGuid,CheckUpPay,ChekUpToll,CheckUpMoney_RealPrice) values ('" + Guid.NewGuid() + "',0,'',0)");
+            object id = Helper_SQL.GetSingle("Select Max(ID) From [PE_CheckUp]");
+            Assert.Equal(0, Helper_SQL.Query("Update [PE_CheckUp] Set [CheckUpPay] = 1,[ChekUpToll] = '" + user + "',[ChekUpTollTime] = '" + DateTime.Now + "',[CheckUpMoney_RealPrice] = 30.5 Where [ID] = " + (int)id).Tables.Count);
+
+            Assert.Equal(30.5m, (decimal)Helper_SQL.GetSingle("Select Sum([CheckUpMoney_RealPrice]) From [PE_CheckUp] Where [CheckUpPay] = 1 And [ChekUpToll] = '" + user + "' And DateDiff(d,ChekUpTollTime,'" + DateTime.Now + "') = 0"));
+            Assert.Equal(0, (int)Helper_SQL.GetSingle("Select Count([CheckUpMoney_RealPrice]) From [PE_CheckUp] Where [ChekUpToll] = '" + user + "' And DateDiff(d,ChekUpTollTime,'" + DateTime.Now.AddDays(1) + "') <= 0"));
+        }
+
+        [Fact]
+        public void FormsSql_CharIndexOrdersUpperCaseGuidsByALowerCaseList()
+        {
+            // 体检登记 lists price items in the order of its GUID list (.NET writes GUIDs in lower case).
+            Guid a = Guid.NewGuid(), b = Guid.NewGuid();
+            foreach (Guid g in new[] { a, b })
+                Helper_SQL.ExecuteSql("insert into PE_Dict_PriceItem(PriceItemGuid,PriceItemType,PriceItemDepartment,PriceItemName,Display) values ('" + g.ToString().ToUpperInvariant() + "',1,1,'x',1)");
+            string list = "'" + b + "','" + a + "'";
+            DataTable t = Helper_SQL.Query("Select [ID],[PriceItemGuid],CAST(PriceItemType as Nvarchar(20)) AS PriceItemType,CAST(PriceItemDepartment as Nvarchar(20)) AS PriceItemDepartment,[PriceItemName] "
+                + "From [PE_Dict_PriceItem] Where [PriceItemGuid] In (" + list + ") And [Display] = 1 Order By CharIndex(Cast([PriceItemGuid] as Nvarchar(Max)), '" + list.Replace("'", "") + "')").Tables[0];
+
+            Assert.Equal(new object[] { b, a }, new[] { t.Rows[0]["PriceItemGuid"], t.Rows[1]["PriceItemGuid"] });
+            Assert.Equal("1", t.Rows[0]["PriceItemType"]);
+        }
+
+        [Theory]
+        [InlineData(TestDb.Password + "x", "miraTor", "18456|*|")]
+        [InlineData(TestDb.Password, "noSuchDb", "4060|*|")]
+        public void Test_SQLCon_ReportsAWrongPasswordAndAMissingDatabase(string password, string database, string expected)
+        {
+            string conn = "Data Source=127.0.0.1," + db.Port + ";Initial Catalog=" + database + ";User ID=" + TestDb.User + ";Password=" + password + ";ConnectRetryCount=0";
+            Assert.StartsWith(expected, Class_Test.Test_SQLCon(conn));
+        }
+    }
+}
