@@ -95,9 +95,10 @@ namespace lorveNo
             if (System.IO.File.Exists(Class_Function.qSoftRunPath+@"\miraTor.exe"))
             {
                 // The settings are already written above, so the launched program reads the new
-                // values.
+                // values. The path is joined with the platform's separator: a "\" in it would make
+                // Mono take the parent of the program's folder as its base folder.
                 Close();
-                System.Diagnostics.Process.Start(Class_Function.qSoftRunPath + @"\miraTor.exe");
+                System.Diagnostics.Process.Start(System.IO.Path.Combine(Class_Function.qSoftRunPath, "miraTor.exe"));
             }
             else
             { MessageBox.Show("数据库连接配置信息已经成功保存!\n请重新登录进入系统!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information); }
@@ -229,12 +230,15 @@ namespace lorveNo
                     System.Diagnostics.Process curProces;
                     curProces = new System.Diagnostics.Process();
                     curProces.StartInfo.FileName = "osql.exe";
-                    // -E uses Windows authentication whatever the mode. {0} is the script folder
-                    // and {1} the server without the port suffix, since this method never changes
-                    // vDataBaseServer. Quotes are stripped so the server cannot end its quoted
-                    // argument.
-                    curProces.StartInfo.Arguments = string.Format(" -E -S \"{1}\" -i \"{0}dbInstallScript.sql\"",
-                                                                    Class_Function.qSoftRunPath + @"\Config\DB\", (vDataBaseServer ?? "").Replace("\"", ""));
+                    // Mode 0 logs in with Windows authentication (-E) and the server alone. Mode 1
+                    // passes the SQL login and the port as Do_GetSqlConStr does; with -E the script
+                    // never ran for a SQL login. {0} is the script folder. Quotes are stripped so a
+                    // value cannot end its quoted argument.
+                    string vOsqlLogin = " -E -S \"" + (vDataBaseServer ?? "").Replace("\"", "") + "\"";
+                    if (vDataBaseConnectionMode == "1")
+                    { vOsqlLogin = string.Format(" -U \"{0}\" -P \"{1}\" -S \"{2}\"", vDataBaseUser.Replace("\"", ""), vDataBasePass.Replace("\"", ""), (vDataBasePort != "0" ? vDataBaseServer + "," + vDataBasePort : vDataBaseServer).Replace("\"", "")); }
+                    curProces.StartInfo.Arguments = string.Format("{1} -i \"{0}dbInstallScript.sql\"",
+                                                                    Class_Function.qSoftRunPath + @"\Config\DB\", vOsqlLogin);
                     curProces.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
 
                     curProces.Start();
