@@ -3,6 +3,7 @@
 # Ends with the line "N passed, N failed".
 set -eo pipefail
 cd "$(dirname "$0")"
+export FONTCONFIG_FILE="$PWD/fonts.conf"
 dotnet build miraTor.sln -nologo -v q -clp:ErrorsOnly
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: *//')
 runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"

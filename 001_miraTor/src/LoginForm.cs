@@ -197,7 +197,7 @@ namespace miraTor
 
                 if (File.Exists(Class_Function.qSoftRunPath + "\\lorveNo.exe"))
                 {
-                    Process.Start(Class_Function.qSoftRunPath + "\\lorveNo.exe");
+                    Process.Start(Path.Combine(Class_Function.qSoftRunPath, "lorveNo.exe"));   //用平台的路径分隔符: 路径带"\"时 Mono 把上一级目录当作程序目录
                 }
             }
         }

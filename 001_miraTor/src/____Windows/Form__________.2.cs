@@ -141,9 +141,9 @@ namespace miraTor.体检中心Windows
             // the 21-column layout built in pager_EventPaging.
             dataGridView_ListInfo.Columns[0].Width = 32;
             dataGridView_ListInfo.Columns[1].Width = 80;
-            dataGridView_ListInfo.Columns[2].Width = 0;
+            dataGridView_ListInfo.Columns[2].Width = 5; // the least width (MinimumWidth 5): .NET raised 0 to it, Mono refuses 0
             dataGridView_ListInfo.Columns[3].Width = 100;
-            dataGridView_ListInfo.Columns[4].Width =0;
+            dataGridView_ListInfo.Columns[4].Width = 5; // the least width (MinimumWidth 5): .NET raised 0 to it, Mono refuses 0
             dataGridView_ListInfo.Columns[5].Width = 80;
             dataGridView_ListInfo.Columns[6].Width = 100;
             dataGridView_ListInfo.Columns[7].Width = 140;
@@ -151,7 +151,7 @@ namespace miraTor.体检中心Windows
             dataGridView_ListInfo.Columns[9].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill; 
             dataGridView_ListInfo.Columns[10].Width = 100;
             dataGridView_ListInfo.Columns[11].Width = 140;
-            dataGridView_ListInfo.Columns[12].Width = 0;
+            dataGridView_ListInfo.Columns[12].Width = 5; // the least width (MinimumWidth 5): .NET raised 0 to it, Mono refuses 0
             dataGridView_ListInfo.Columns[13].Width = 80;
             dataGridView_ListInfo.Columns[14].Width = 80;
             dataGridView_ListInfo.Columns[15].Width =100;
@@ -279,7 +279,7 @@ namespace miraTor.体检中心Windows
             // UserProfilesGUID, 5–7 name/file number/ID card, 8 pattern, 9 unit, 10–13 hidden
             // query columns, 14–16 added blanks, 17 ChekUpMold, 18 ChekUpCategory, 19
             // CheckUpState, 20 ChekUpTime.
-            dataTable.Columns.Add("体检情况", typeof(Image)).SetOrdinal(0);
+            dataTable.Columns.Add("体检情况", typeof(Bitmap)).SetOrdinal(0); // Bitmap: Mono's grid makes an image column only for Bitmap, .NET also for Image
 
             dataTable.Columns.Add("姓名", typeof(string)).SetOrdinal(5);
             dataTable.Columns.Add("档案号", typeof(string)).SetOrdinal(6);

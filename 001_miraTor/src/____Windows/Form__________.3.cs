@@ -91,9 +91,9 @@ namespace miraTor.体检中心Windows
             // works once the table is bound.
             dataGridView_ListInfo.Columns[0].Width = 32;
             dataGridView_ListInfo.Columns[1].Width = 80;
-            dataGridView_ListInfo.Columns[2].Width = 0;
+            dataGridView_ListInfo.Columns[2].Width = 5; // the least width (MinimumWidth 5): .NET raised 0 to it, Mono refuses 0
             dataGridView_ListInfo.Columns[3].Width = 100;
-            dataGridView_ListInfo.Columns[4].Width = 0;
+            dataGridView_ListInfo.Columns[4].Width = 5; // the least width (MinimumWidth 5): .NET raised 0 to it, Mono refuses 0
             dataGridView_ListInfo.Columns[5].Width = 80;
             dataGridView_ListInfo.Columns[6].Width = 100;
             dataGridView_ListInfo.Columns[7].Width = 140;
@@ -101,7 +101,7 @@ namespace miraTor.体检中心Windows
             dataGridView_ListInfo.Columns[9].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             dataGridView_ListInfo.Columns[10].Width = 100;
             dataGridView_ListInfo.Columns[11].Width = 140;
-            dataGridView_ListInfo.Columns[12].Width = 0;
+            dataGridView_ListInfo.Columns[12].Width = 5; // the least width (MinimumWidth 5): .NET raised 0 to it, Mono refuses 0
             dataGridView_ListInfo.Columns[13].Width = 80;
             dataGridView_ListInfo.Columns[14].Width = 80;//缴费情况
             dataGridView_ListInfo.Columns[15].Width = 100;
@@ -239,7 +239,7 @@ namespace miraTor.体检中心Windows
             // card, 8 pattern, 9 unit code, 10-11 unnamed casts, 12 bill, 13 pay, 14-16 added, 17
             // ChekUpMold, 18 ChekUpCategory, 19 time. The row loop and the column setup both index
             // by these numbers.
-            _DT.Columns.Add("体检情况", typeof(System.Drawing.Image)).SetOrdinal(0);
+            _DT.Columns.Add("体检情况", typeof(System.Drawing.Bitmap)).SetOrdinal(0); // Bitmap: Mono's grid makes an image column only for Bitmap, .NET also for Image
             _DT.Columns.Add("姓名", typeof(string)).SetOrdinal(5);
             _DT.Columns.Add("档案号", typeof(string)).SetOrdinal(6);
             _DT.Columns.Add("身份证", typeof(string)).SetOrdinal(7);
@@ -281,7 +281,7 @@ namespace miraTor.体检中心Windows
                     dr[7] = Model_PE_UserProfiles.UserProfilesIDCardNum;
                 }
 
-                dr[8] = dr[7].ToString() == "1" ? "个人体检" : "单位团检";
+                dr[8] = dr[8].ToString() == "1" ? "个人体检" : "单位团检";
                 dr[9] = new BLL_PE_TeamUnit().GetUnitName(dr[9].ToString());
 
                 // Column 11 holds the unnamed ChekUpMold cast. int.Parse throws if it is empty or

@@ -89,9 +89,9 @@ namespace miraTor.体检中心Windows
             #region 设置按钮列大小
             dataGridView_ListInfo.Columns[0].Width = 32;//图标
             dataGridView_ListInfo.Columns[1].Width = 80;//编号
-            dataGridView_ListInfo.Columns[2].Width = 0;//唯一码
+            dataGridView_ListInfo.Columns[2].Width = 5;//唯一码 (the least width: .NET raised 0 to it, Mono refuses 0)
             dataGridView_ListInfo.Columns[3].Width = 100;//体检号
-            dataGridView_ListInfo.Columns[4].Width = 0;//档案唯一码
+            dataGridView_ListInfo.Columns[4].Width = 5;//档案唯一码 (the least width: .NET raised 0 to it, Mono refuses 0)
             dataGridView_ListInfo.Columns[5].Width = 80;//姓名
             dataGridView_ListInfo.Columns[6].Width = 100;//档案号
             dataGridView_ListInfo.Columns[7].Width = 140;//身份证
@@ -99,7 +99,7 @@ namespace miraTor.体检中心Windows
             dataGridView_ListInfo.Columns[9].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;//单位名称
             dataGridView_ListInfo.Columns[10].Width = 100;//体检类别
             dataGridView_ListInfo.Columns[11].Width = 140;//体检类型
-            dataGridView_ListInfo.Columns[12].Width = 0;//结账方式
+            dataGridView_ListInfo.Columns[12].Width = 5;//结账方式 (the least width: .NET raised 0 to it, Mono refuses 0)
             dataGridView_ListInfo.Columns[13].Width = 80;//缴费情况
             dataGridView_ListInfo.Columns[14].Width = 80;//缴费情况
             dataGridView_ListInfo.Columns[15].Width = 100;//问诊人
@@ -196,7 +196,7 @@ namespace miraTor.体检中心Windows
             // The seven inserted columns must be added in this order, because each SetOrdinal
             // shifts the later columns right. The 11 selected fields end up at 1-4, 8-13 and 17,
             // which gives the 18 positions that Cls_Base_DateList sizes and titles.
-            dt.Columns.Add("问诊信息", typeof(Image)).SetOrdinal(0);
+            dt.Columns.Add("问诊信息", typeof(Bitmap)).SetOrdinal(0); // Bitmap: Mono's grid makes an image column only for Bitmap, .NET also for Image
             dt.Columns.Add("姓名", typeof(String)).SetOrdinal(5);
             dt.Columns.Add("档案号", typeof(String)).SetOrdinal(6);
             dt.Columns.Add("身份证", typeof(String)).SetOrdinal(7);

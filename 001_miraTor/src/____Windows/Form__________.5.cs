@@ -137,7 +137,7 @@ namespace miraTor.财务收费Windows
 
             dataGridView_ListInfo.Columns[1].Width = 100;
 
-            dataGridView_ListInfo.Columns[2].Width = 0;
+            dataGridView_ListInfo.Columns[2].Width = 5; // the least width (MinimumWidth 5): .NET raised 0 to it, Mono refuses 0
 
             dataGridView_ListInfo.Columns[3].Width = 100;
 

@@ -71,7 +71,7 @@ namespace miraTor.财务收费Windows
                     case "物价名称":
                         // Single quotes are doubled so the key stays inside the SQL string
                         // literal.
-                        vSqlWhere = " [PriceItemName] Like '%" + s_Key.Replace("'", "''") + "%'";
+                        vSqlWhere += " And [PriceItemName] Like '%" + s_Key.Replace("'", "''") + "%'";
                         break;
                 }
             }
@@ -241,7 +241,7 @@ namespace miraTor.财务收费Windows
             {
                 label_检索模式提示.Text = "     " + s_Name ;
                 // The node's Name holds the department ID set when the tree was built.
-                vSqlWhere = "[PriceItemDepartment] =  '" + s_ID + "'";
+                vSqlWhere = "[Display]=1 And [PriceItemDepartment] =  '" + s_ID + "'";
             }
             
 

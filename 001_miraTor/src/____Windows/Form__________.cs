@@ -109,12 +109,12 @@ namespace miraTor.个人中心Windows
             dataGridView_ListInfo.DataSource = dt;
             dataGridView_ListInfo.Columns[0].Width = 80;
             dataGridView_ListInfo.Columns[2].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            dataGridView_ListInfo.Columns[4].Width = 0;
+            dataGridView_ListInfo.Columns[4].Width = 5; // the least width (MinimumWidth 5): .NET raised 0 to it, Mono refuses 0
             dataGridView_ListInfo.Columns[5].Width = 120;
             dataGridView_ListInfo.Columns[6].Width = 120;
             dataGridView_ListInfo.Columns[7].Width = 120;
             dataGridView_ListInfo.Columns[8].Width = 120;
-            dataGridView_ListInfo.Columns[9].Width = 0;
+            dataGridView_ListInfo.Columns[9].Width = 5;
             dataGridView_ListInfo.Columns[10].Width = 100;
             dataGridView_ListInfo.Columns[11].Width = 160;
 

@@ -66,7 +66,7 @@ namespace miraTor.打印中心Windows
             MessageBox.Show("演示版本仅可查看表样！\n更多功能请联系“www.vendor.example”", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             // Opens the sample PDF under the program folder with the shell's default handler,
             // whichever record was chosen.
-            System.Diagnostics.Process.Start(Class.Class_Function.qSoftRunPath + @"\Config\Demo表样\职业体检表.pdf");
+            Class.Class_Function.Cls_OpenFile(Class.Class_Function.qSoftRunPath + @"\Config\Demo表样\职业体检表.pdf");
         }
         /// <summary>
         /// 初始化页面列表
@@ -92,9 +92,9 @@ namespace miraTor.打印中心Windows
             pager.Bind();
 
             this.dataGridView_ListInfo.Columns[0].Width = 80;
-            this.dataGridView_ListInfo.Columns[1].Width = 0;
+            this.dataGridView_ListInfo.Columns[1].Width = 5; // the least width (MinimumWidth 5): .NET raised 0 to it, Mono refuses 0
             this.dataGridView_ListInfo.Columns[2].Width = 100;
-            this.dataGridView_ListInfo.Columns[3].Width = 0;
+            this.dataGridView_ListInfo.Columns[3].Width = 5;
             this.dataGridView_ListInfo.Columns[4].Width = 80;
 
             this.dataGridView_ListInfo.Columns[5].Width = 100;
@@ -104,7 +104,7 @@ namespace miraTor.打印中心Windows
             this.dataGridView_ListInfo.Columns[9].Width = 100;
 
             this.dataGridView_ListInfo.Columns[10].Width = 140;
-            this.dataGridView_ListInfo.Columns[11].Width = 0;
+            this.dataGridView_ListInfo.Columns[11].Width = 5;
             this.dataGridView_ListInfo.Columns[12].Width = 80;
             this.dataGridView_ListInfo.Columns[13].Width = 80;
             this.dataGridView_ListInfo.Columns[14].Width = 100;
@@ -178,7 +178,7 @@ namespace miraTor.打印中心Windows
                         vSqlWhere += " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesName] Like '%" + skey + "%')";
                         break;
                     case "身份证号":
-                        vSqlWhere += " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesCardID] Like '%" + skey + "%')";
+                        vSqlWhere += " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesIDCardNum] Like '%" + skey + "%')";
                         break;
                     default:
                         break;

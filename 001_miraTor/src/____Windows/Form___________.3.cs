@@ -95,7 +95,7 @@ namespace miraTor.打印中心Windows
         private void Do_EditInfo(int byID)
         {
             MessageBox.Show("演示版本仅可查看表样！\n更多功能请联系“www.vendor.example”", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-            System.Diagnostics.Process.Start(Class_Function.qSoftRunPath + @"\Config\Demo表样\特种体检表.pdf");
+            Class_Function.Cls_OpenFile(Class_Function.qSoftRunPath + @"\Config\Demo表样\特种体检表.pdf");
         }
 
         #endregion
@@ -140,9 +140,9 @@ namespace miraTor.打印中心Windows
             //列表列宽控制
             dataGridView_ListInfo.Columns[0].Width = 80;        //编号
             // Zero-width columns are hidden further down as well.
-            dataGridView_ListInfo.Columns[1].Width = 0;
+            dataGridView_ListInfo.Columns[1].Width = 5; // the least width (MinimumWidth 5): .NET raised 0 to it, Mono refuses 0
             dataGridView_ListInfo.Columns[2].Width = 100;        //体检号
-            dataGridView_ListInfo.Columns[3].Width = 0;
+            dataGridView_ListInfo.Columns[3].Width = 5;
             dataGridView_ListInfo.Columns[4].Width = 80;        //姓名
             dataGridView_ListInfo.Columns[5].Width = 100;        //档案号
             dataGridView_ListInfo.Columns[6].Width = 140;        //身份证
@@ -150,7 +150,7 @@ namespace miraTor.打印中心Windows
             dataGridView_ListInfo.Columns[8].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;        //单位名称
             dataGridView_ListInfo.Columns[9].Width = 100;        //体检类别
             dataGridView_ListInfo.Columns[10].Width = 140;        //体检类型
-            dataGridView_ListInfo.Columns[11].Width = 0;        
+            dataGridView_ListInfo.Columns[11].Width = 5;        
             dataGridView_ListInfo.Columns[12].Width = 80;        //缴费情况
             dataGridView_ListInfo.Columns[13].Width = 80;        //缴费方式
             dataGridView_ListInfo.Columns[14].Width = 100;        //问诊人
@@ -216,7 +216,7 @@ namespace miraTor.打印中心Windows
                         vSqlWhere = vSqlWhere + " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesName] Like '%" + sValue + "%')";
                         break;
                     case "身份证号":
-                        vSqlWhere = vSqlWhere + " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesCardID] Like '%" + sValue + "%')";
+                        vSqlWhere = vSqlWhere + " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesIDCardNum] Like '%" + sValue + "%')";
                         break;
                 }
             }

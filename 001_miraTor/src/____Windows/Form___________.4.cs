@@ -128,9 +128,9 @@ namespace miraTor.打印中心Windows
             // The grid columns come from the table that pager_EventPaging binds, so this layout
             // must follow the first Bind and keep that 19-column order.
             dataGridView_ListInfo.Columns[0].Width = 80;
-            dataGridView_ListInfo.Columns[1].Width = 0;
+            dataGridView_ListInfo.Columns[1].Width = 5; // the least width (MinimumWidth 5): .NET raised 0 to it, Mono refuses 0
             dataGridView_ListInfo.Columns[2].Width = 100;
-            dataGridView_ListInfo.Columns[3].Width = 0;
+            dataGridView_ListInfo.Columns[3].Width = 5;
             dataGridView_ListInfo.Columns[4].Width = 80;
             dataGridView_ListInfo.Columns[5].Width = 100;
             dataGridView_ListInfo.Columns[6].Width = 140;
@@ -139,7 +139,7 @@ namespace miraTor.打印中心Windows
             dataGridView_ListInfo.Columns[8].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             dataGridView_ListInfo.Columns[9].Width = 100;
             dataGridView_ListInfo.Columns[10].Width = 140;
-            dataGridView_ListInfo.Columns[11].Width = 0;
+            dataGridView_ListInfo.Columns[11].Width = 5;
             dataGridView_ListInfo.Columns[12].Width = 80;
             dataGridView_ListInfo.Columns[13].Width = 80;
             dataGridView_ListInfo.Columns[14].Width = 100;
@@ -213,7 +213,7 @@ namespace miraTor.打印中心Windows
                         vSqlWhere += " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesName] Like '%" + vSkey + "%')";
                         break;
                     case "身份证号":
-                        vSqlWhere += " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesCardID] Like '%" + vSkey + "%')";
+                        vSqlWhere += " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesIDCardNum] Like '%" + vSkey + "%')";
                         break;
                 }
             }

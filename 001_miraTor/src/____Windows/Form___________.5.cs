@@ -68,7 +68,7 @@ namespace miraTor.打印中心Windows
         private void Do_EditInfo(int byID)
         {
             MessageBox.Show("演示版本仅可查看表样！\n更多功能请联系“www.vendor.example”", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            Process.Start(Class_Function.qSoftRunPath + "\\Config\\Demo表样\\驾驶体检表.pdf");
+            Class_Function.Cls_OpenFile(Class_Function.qSoftRunPath + "\\Config\\Demo表样\\驾驶体检表.pdf");
         }
         /// <summary>
         /// 基础参数
@@ -85,9 +85,9 @@ namespace miraTor.打印中心Windows
             pager.Bind();
 
             dataGridView_ListInfo.Columns[0].Width = 80;
-            dataGridView_ListInfo.Columns[1].Width = 0;
+            dataGridView_ListInfo.Columns[1].Width = 5; // the least width (MinimumWidth 5): .NET raised 0 to it, Mono refuses 0
             dataGridView_ListInfo.Columns[2].Width = 100;
-            dataGridView_ListInfo.Columns[3].Width = 0;
+            dataGridView_ListInfo.Columns[3].Width = 5;
             dataGridView_ListInfo.Columns[4].Width = 80;
             dataGridView_ListInfo.Columns[5].Width = 100;
             dataGridView_ListInfo.Columns[6].Width = 140;
@@ -95,7 +95,7 @@ namespace miraTor.打印中心Windows
             dataGridView_ListInfo.Columns[8].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             dataGridView_ListInfo.Columns[9].Width = 100;
             dataGridView_ListInfo.Columns[10].Width = 140;
-            dataGridView_ListInfo.Columns[11].Width = 0;
+            dataGridView_ListInfo.Columns[11].Width = 5;
             dataGridView_ListInfo.Columns[12].Width = 80;
             dataGridView_ListInfo.Columns[13].Width = 80;
             dataGridView_ListInfo.Columns[14].Width = 100;
@@ -154,7 +154,7 @@ namespace miraTor.打印中心Windows
                         vSqlWhere += " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesName] Like '%" + vWhereKey + "%')";
                         break;
                     case "身份证号":
-                        vSqlWhere += " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesCardID] Like '%" + vWhereKey + "%')";
+                        vSqlWhere += " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesIDCardNum] Like '%" + vWhereKey + "%')";
                         break;
                 }
             }

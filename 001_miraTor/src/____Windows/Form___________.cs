@@ -95,9 +95,9 @@ namespace miraTor.主检工作Windows
             // Grid columns are indexed by position, so they must match the 18-column table built
             // in pager_EventPaging. That is why this setup comes after Bind.
             this.dataGridView_ListInfo.Columns[0].Width = 80;
-            this.dataGridView_ListInfo.Columns[1].Width = 0;
+            this.dataGridView_ListInfo.Columns[1].Width = 5; // the least width (MinimumWidth 5): .NET raised 0 to it, Mono refuses 0
             this.dataGridView_ListInfo.Columns[2].Width = 100;
-            this.dataGridView_ListInfo.Columns[3].Width = 0;
+            this.dataGridView_ListInfo.Columns[3].Width = 5;
             this.dataGridView_ListInfo.Columns[4].Width = 80;
             this.dataGridView_ListInfo.Columns[5].Width = 100;
             this.dataGridView_ListInfo.Columns[6].Width = 140;
@@ -105,7 +105,7 @@ namespace miraTor.主检工作Windows
             this.dataGridView_ListInfo.Columns[8].Width = 200;
             this.dataGridView_ListInfo.Columns[9].Width = 100;
             this.dataGridView_ListInfo.Columns[10].Width = 140;
-            this.dataGridView_ListInfo.Columns[11].Width = 0;
+            this.dataGridView_ListInfo.Columns[11].Width = 5;
             this.dataGridView_ListInfo.Columns[12].Width = 80;
             this.dataGridView_ListInfo.Columns[13].Width = 80;
             this.dataGridView_ListInfo.Columns[14].Width = 100;
@@ -175,7 +175,7 @@ namespace miraTor.主检工作Windows
                         this.vSqlWhere = this.vSqlWhere + " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesName] Like '%" + vKey + "%')";
                         break;
                     case "身份证号":
-                        this.vSqlWhere = this.vSqlWhere + " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesCardID] Like '%" + vKey + "%')";
+                        this.vSqlWhere = this.vSqlWhere + " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesIDCardNum] Like '%" + vKey + "%')";
                         break;
                 }
             }

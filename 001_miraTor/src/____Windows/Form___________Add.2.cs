@@ -378,7 +378,8 @@ namespace miraTor.体检中心Windows
 
                 // The placeholder stays as the background. A stored photo is drawn over it, and a
                 // null Image lets it show.
-                pictureBox_身份证图片.BackgroundImage = Image.FromFile(Class_Function.qSoftRunPath + "\\Config\\ResourceFile\\noimage.png");
+                // Read through File, which MONO_IOMAP maps; Image.FromFile passes the backslash path to libgdiplus as it is.
+                pictureBox_身份证图片.BackgroundImage = Helper_Image.GetBytesToImage(System.IO.File.ReadAllBytes(Class_Function.qSoftRunPath + "\\Config\\ResourceFile\\noimage.png"));
                 if (Model_PE_UserProfiles.UserProfilesIMG != null)
                 {
                     pictureBox_身份证图片.Image = Helper_Image.GetBytesToImage(Model_PE_UserProfiles.UserProfilesIMG);

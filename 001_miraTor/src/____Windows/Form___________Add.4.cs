@@ -618,7 +618,8 @@ namespace miraTor.数据字典Windows
                     // EditedFormattedValue also counts a tick box whose edit is not committed yet,
                     // such as the current cell when OK is clicked. An unticked cell reads as false
                     // instead of DBNull.
-                    if ((bool) this.dataGridView_ListInfo.Rows[i].Cells[0].EditedFormattedValue)
+                    // true.Equals: Mono gives DBNull for an unticked cell where .NET gave false.
+                    if (true.Equals(this.dataGridView_ListInfo.Rows[i].Cells[0].EditedFormattedValue))
                     {
                         if (this.textBox_物价项目列表.Text.Length > 0)
                         {

@@ -176,7 +176,8 @@ namespace miraTor.数据字典Windows
             {
                 // EditedFormattedValue counts a checkbox the user has just clicked even if that
                 // edit is not yet committed to the cell.
-                if ((bool)dataGridView_ListInfo.Rows[i].Cells[0].EditedFormattedValue == true) // 选择了
+                // true.Equals: Mono gives DBNull for an unticked cell where .NET gave false.
+                if (true.Equals(dataGridView_ListInfo.Rows[i].Cells[0].EditedFormattedValue)) // 选择了
                 {
                     if (textBox_检查项目列表.Text.Length > 0)
                     {

@@ -208,7 +208,8 @@ namespace miraTor.检前登记Windows
         private List<Class_ListItem> items_工种 = new List<Class_ListItem>();
 
         /// <summary>
-        /// Comma-separated PriceItemGuids picked one at a time from the price-item tree.
+        /// Comma-separated PriceItemGuids of the item grid, rebuilt from the grid when an item is
+        /// picked from the price-item tree.
         /// </summary>
         private string vSelectPriceItemGuid = "";
 
@@ -232,7 +233,8 @@ namespace miraTor.检前登记Windows
             // search handler narrows it to 3 when it shows results.
             tableLayoutPanel.SetColumnSpan(tableLayoutPanel_信息, 5);
 
-            pictureBox_身份证图片.BackgroundImage = Image.FromFile(Class_Function.qSoftRunPath + "\\Config\\ResourceFile\\noimage.png");
+            // Read through File, which MONO_IOMAP maps; Image.FromFile passes the backslash path to libgdiplus as it is.
+            pictureBox_身份证图片.BackgroundImage = Helper_Image.GetBytesToImage(System.IO.File.ReadAllBytes(Class_Function.qSoftRunPath + "\\Config\\ResourceFile\\noimage.png"));
 
             // Editing stays disabled until Cls_SetValue loads a profile.
             tableLayoutPanel.Enabled = false;
@@ -270,10 +272,6 @@ namespace miraTor.检前登记Windows
 
             //comboBox_结账方式
             BindDropdownList_结账方式();
-            if (Class_Function.qUserFreeJurisdiction != 1)
-            {
-                comboBox_结账方式.Items.Remove("免费");
-            }
 
             // Starts on the "0" placeholder. In edit mode Cls_SetValue replaces it with the stored
             // value.
@@ -1144,7 +1142,11 @@ namespace miraTor.检前登记Windows
             }
 
 
-            items_结账方式.Add(new Class_ListItem("3", "免费"));
+            // 免费 (3) is offered only to users whose qUserFreeJurisdiction is 1.
+            if (Class_Function.qUserFreeJurisdiction == 1)
+            {
+                items_结账方式.Add(new Class_ListItem("3", "免费"));
+            }
 
             comboBox_结账方式.DataSource = items_结账方式;
             comboBox_结账方式.DisplayMember = "Text";
@@ -1347,6 +1349,13 @@ namespace miraTor.检前登记Windows
 
             if (sTag == "1")
             {
+                // The list starts from the items in the grid (a chosen package, the stored items),
+                // so none of them is dropped.
+                vSelectPriceItemGuid = "";
+                foreach (DataGridViewRow row in dataGridView_检查项目.Rows)
+                {
+                    vSelectPriceItemGuid += (vSelectPriceItemGuid.Length > 0 ? "," : "") + row.Cells[2].Value;
+                }
                 // The substring check on the comma list stops the same GUID being added twice. The
                 // whole list is then reloaded into the grid.
                 if (vSelectPriceItemGuid.IndexOf(sKeyID) < 0)
@@ -1495,7 +1504,17 @@ namespace miraTor.检前登记Windows
         {
             System.Windows.Forms.MessageBox.Show("演示版本仅可查看“导检单”表样！"
             + "\n更多功能请联系“www.vendor.example”", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
-            System.Diagnostics.Process.Start(Class_Function.qSoftRunPath + "\\Config\\Demo表样\\导检单.pdf");
+            // Mono's shell-open never starts xdg-open (it throws "Access denied"), so on Linux the
+            // viewer is started directly, with the path in '/' form.
+            string vFile = Class_Function.qSoftRunPath + "\\Config\\Demo表样\\导检单.pdf";
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                System.Diagnostics.Process.Start("xdg-open", "\"" + vFile.Replace('\\', '/') + "\"");
+            }
+            else
+            {
+                System.Diagnostics.Process.Start(vFile);
+            }
         }
 
         /// <summary>

@@ -302,8 +302,8 @@ namespace miraTor.财务收费Windows
             this.dataGridView_收费明细选择.DataSource = data;
             // Column order follows qParameters: 0 ID, 1 ChargeItemID, 2 DetailName, 3
             // DetailMoneySell. The double-click handler reads cells by these indexes.
-            this.dataGridView_收费明细选择.Columns[0].Width = 0;
-            this.dataGridView_收费明细选择.Columns[1].Width = 0;
+            this.dataGridView_收费明细选择.Columns[0].Width = 5; // the least width (MinimumWidth 5): .NET raised 0 to it, Mono refuses 0
+            this.dataGridView_收费明细选择.Columns[1].Width = 5;
             this.dataGridView_收费明细选择.Columns[2].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             this.dataGridView_收费明细选择.Columns[3].Width = 80;
             this.dataGridView_收费明细选择.Columns[2].HeaderText = "费用名称";

@@ -123,7 +123,7 @@ namespace miraTor.财务收费Windows
             }
             // 验证输入是否正确
             UI_ExtendTextBox temp = new UI_ExtendTextBox();
-            if (temp.Invalid(UI_ExtendTextBox.RegexType.Money, uI_ExtendTextBox_应缴金额.Text.Trim()) == false)
+            if (temp.Invalid(UI_ExtendTextBox.RegexType.Money, uI_ExtendTextBox_实缴金额.Text.Trim()) == false)
             {
                 MessageBox.Show("实缴金额输入错误!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;

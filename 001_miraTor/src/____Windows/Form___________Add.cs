@@ -334,7 +334,7 @@ namespace miraTor.体检中心Windows
             // Column order follows the SELECT: 0 is ID, 1 the time, 2 the user. The double-click
             // handler reads cells 0 and 1 by these indices, so the SELECT and these lines must
             // change together. Column 0 is hidden but still holds the ID.
-            dataGridView_历史问诊信息.Columns[0].Width = 0;
+            dataGridView_历史问诊信息.Columns[0].Width = 5; // the least width (MinimumWidth 5): .NET raised 0 to it, Mono refuses 0
             dataGridView_历史问诊信息.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             dataGridView_历史问诊信息.Columns[2].Width = 100;
             dataGridView_历史问诊信息.Columns[0].HeaderText = "编号";

@@ -103,12 +103,12 @@ namespace miraTor.财务收费Windows
             dataGridView_ListInfo.DataSource = dtListData;
 
             //列宽度
-            dataGridView_ListInfo.Columns[0].Width = 0;
-            dataGridView_ListInfo.Columns[1].Width = 0;
+            dataGridView_ListInfo.Columns[0].Width = 5; // the least width (MinimumWidth 5): .NET raised 0 to it, Mono refuses 0
+            dataGridView_ListInfo.Columns[1].Width = 5;
             dataGridView_ListInfo.Columns[2].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             dataGridView_ListInfo.Columns[3].Width = 160;
             dataGridView_ListInfo.Columns[4].Width = 120;
-            dataGridView_ListInfo.Columns[5].Width = 0;
+            dataGridView_ListInfo.Columns[5].Width = 5;
             dataGridView_ListInfo.Columns[6].Width = 100;
             dataGridView_ListInfo.Columns[7].Width = 100;
             dataGridView_ListInfo.Columns[8].Width = 140;

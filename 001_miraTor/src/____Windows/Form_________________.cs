@@ -84,9 +84,9 @@ namespace miraTor.主检工作Windows
             }
             
             this.dataGridView_ListInfo.DataSource = vDateList;
-            this.dataGridView_ListInfo.Columns[0].Width = 0;
+            this.dataGridView_ListInfo.Columns[0].Width = 5; // the least width (MinimumWidth 5): .NET raised 0 to it, Mono refuses 0
             this.dataGridView_ListInfo.Columns[1].Width = 120;
-            this.dataGridView_ListInfo.Columns[2].Width = 0;
+            this.dataGridView_ListInfo.Columns[2].Width = 5;
             this.dataGridView_ListInfo.Columns[3].Width = 140;
             this.dataGridView_ListInfo.Columns[4].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             this.dataGridView_ListInfo.Columns[5].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
@@ -128,19 +128,19 @@ namespace miraTor.主检工作Windows
                     MessageBox.Show("演示版本仅可查看表样！" + "\n" + "更多功能请联系“www.vendor.example”", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     // The file opens with whatever program Windows associates with PDF files,
                     // looked up under the application's run path.
-                    System.Diagnostics.Process.Start(Class_Function.qSoftRunPath + "\\Config\\Demo表样\\职业体检表.pdf");
+                    Class_Function.Cls_OpenFile(Class_Function.qSoftRunPath + "\\Config\\Demo表样\\职业体检表.pdf");
                     break;
                 case 2:
                     MessageBox.Show("演示版本仅可查看表样！" + "\n" + "更多功能请联系“www.vendor.example”", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    System.Diagnostics.Process.Start(Class_Function.qSoftRunPath + "\\Config\\Demo表样\\从业体检表.pdf");
+                    Class_Function.Cls_OpenFile(Class_Function.qSoftRunPath + "\\Config\\Demo表样\\从业体检表.pdf");
                     break;
                 case 3:
                     MessageBox.Show("演示版本仅可查看表样！" + "\n" + "更多功能请联系“www.vendor.example”", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    System.Diagnostics.Process.Start(Class_Function.qSoftRunPath + "\\Config\\Demo表样\\驾驶体检表.pdf");
+                    Class_Function.Cls_OpenFile(Class_Function.qSoftRunPath + "\\Config\\Demo表样\\驾驶体检表.pdf");
                     break;
                 case 5:
                     MessageBox.Show("演示版本仅可查看表样！" + "\n" + "更多功能请联系“www.vendor.example”", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    System.Diagnostics.Process.Start(Class_Function.qSoftRunPath + "\\Config\\Demo表样\\特种体检表.pdf");
+                    Class_Function.Cls_OpenFile(Class_Function.qSoftRunPath + "\\Config\\Demo表样\\特种体检表.pdf");
                     break;
                 default:
                     break;
