@@ -254,7 +254,7 @@ namespace miraTor.体检中心Windows
                 case "身份证号":
                     if (uI_ExtendTextBox_sKey.Text.Trim().Length > 0)
                     {
-                        vSqlWhere = vSqlWhere + " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesCardID] Like '%" + uI_ExtendTextBox_sKey.Text.Trim().Replace("'", "''") + "%')";
+                        vSqlWhere = vSqlWhere + " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesIDCardNum] Like '%" + uI_ExtendTextBox_sKey.Text.Trim().Replace("'", "''") + "%')";
                     }
                     break;
                 default:

@@ -198,7 +198,7 @@ namespace miraTor.体检中心Windows
                         vSqlWhere += " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesName] Like '%" + _sKey + "%')";
                         break;
                     case "身份证号":
-                        vSqlWhere += " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesCardID] Like '%" + _sKey + "%')";
+                        vSqlWhere += " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesIDCardNum] Like '%" + _sKey + "%')";
                         break;
                 }
             }

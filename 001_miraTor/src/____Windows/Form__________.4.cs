@@ -179,7 +179,7 @@ namespace miraTor.体检中心Windows
                         vSqlWhere += " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesName] Like '%" + vKey + "%')";
                         break;
                     case "身份证号":
-                        vSqlWhere += " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesCardID] Like '%" + vKey + "%')";
+                        vSqlWhere += " And [UserProfilesGUID] In (Select [UserProfilesGUID] From [PE_UserProfiles] Where [UserProfilesIDCardNum] Like '%" + vKey + "%')";
                         break;
                 }
             }
