@@ -78,7 +78,7 @@ namespace miraTor.ChildWindows
             // 
             this.dataGridView_ListInfo.AllowUserToAddRows = false;
             this.dataGridView_ListInfo.AllowUserToDeleteRows = false;
-            this.dataGridView_ListInfo.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+            this.dataGridView_ListInfo.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             this.dataGridView_ListInfo.BackgroundColor = Color.White;
             this.dataGridView_ListInfo.Dock = DockStyle.Fill;
             this.dataGridView_ListInfo.MultiSelect = false;

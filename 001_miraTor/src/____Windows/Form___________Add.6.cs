@@ -1504,17 +1504,7 @@ namespace miraTor.检前登记Windows
         {
             System.Windows.Forms.MessageBox.Show("演示版本仅可查看“导检单”表样！"
             + "\n更多功能请联系“www.vendor.example”", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
-            // Mono's shell-open never starts xdg-open (it throws "Access denied"), so on Linux the
-            // viewer is started directly, with the path in '/' form.
-            string vFile = Class_Function.qSoftRunPath + "\\Config\\Demo表样\\导检单.pdf";
-            if (Environment.OSVersion.Platform == PlatformID.Unix)
-            {
-                System.Diagnostics.Process.Start("xdg-open", "\"" + vFile.Replace('\\', '/') + "\"");
-            }
-            else
-            {
-                System.Diagnostics.Process.Start(vFile);
-            }
+            Class_Function.Cls_OpenFile(Class_Function.qSoftRunPath + "\\Config\\Demo表样\\导检单.pdf");
         }
 
         /// <summary>
