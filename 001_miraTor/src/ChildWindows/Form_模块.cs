@@ -87,7 +87,6 @@ namespace miraTor.ChildWindows
         private void Form_模块_Load(object sender, EventArgs e)
         {
             List<string> vSubNames = Cls_GetSubNames(Class_Function.qUserPower, vPowerCode);
-            UI_BaseButton pFirst = null;
             // Dock=Top stacks the last added control at the top, so the entries are added in reverse.
             for (int i = vEntries.Count - 1; i >= 0; i--)
             {
@@ -112,12 +111,6 @@ namespace miraTor.ChildWindows
                 pButton.UseVisualStyleBackColor = false;
                 pButton.Click += new EventHandler(this.uI_BaseButton_入口_Click);
                 panel_入口.Controls.Add(pButton);
-                pFirst = pButton;
-            }
-            // 打开第一个入口
-            if (pFirst != null)
-            {
-                uI_BaseButton_入口_Click(pFirst, e);
             }
         }
 
