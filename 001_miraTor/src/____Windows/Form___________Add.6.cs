@@ -1388,7 +1388,8 @@ namespace miraTor.检前登记Windows
                 // Removes the GUID and closes the gap, so "a,b,c" without b becomes "a,c".
                 vSelectPriceItemGuid = vSelectPriceItemGuid.Replace(sPriceItemGuid, "").Replace(",,", ",");
 
-                dataGridView_检查项目.Rows.RemoveAt(e.RowIndex);
+                // Deleted through its DataRowView: Mono's grid does not remove the bound row on Rows.RemoveAt.
+                ((DataRowView)dataGridView_检查项目.Rows[e.RowIndex].DataBoundItem).Delete();
                 Cls_SetNumList();
             }
         }
@@ -1421,7 +1422,8 @@ namespace miraTor.检前登记Windows
             string sPriceItemGuid = dataGridView_检查项目.Rows[i].Cells[2].Value.ToString();
             vSelectPriceItemGuid = vSelectPriceItemGuid.Replace(sPriceItemGuid, "").Replace(",,", ",");
 
-            dataGridView_检查项目.Rows.RemoveAt(i);
+            // Deleted through its DataRowView: Mono's grid does not remove the bound row on Rows.RemoveAt.
+            ((DataRowView)dataGridView_检查项目.Rows[i].DataBoundItem).Delete();
             Cls_SetNumList();
         }
 

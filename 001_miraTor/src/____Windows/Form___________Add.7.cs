@@ -374,7 +374,8 @@ namespace miraTor.财务收费Windows
             {
                 if (MessageBox.Show("您确定要删除该收费明细吗?", "提示：", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.OK)
                 {
-                    this.dataGridView_ListInfo.Rows.RemoveAt(e.RowIndex);
+                    // Deleted through its DataRowView: Mono's grid does not remove the bound row on Rows.RemoveAt.
+                    ((System.Data.DataRowView)this.dataGridView_ListInfo.Rows[e.RowIndex].DataBoundItem).Delete();
                     // The table is rebuilt from the grid after the removal, so later additions
                     // work on the same rows the grid shows.
                     dt收费明细 = Class.Class_Function.GetDgvToTable(dataGridView_ListInfo);
