@@ -1,9 +1,6 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using miraTor.BLL;
-using miraTor.Helper;
-using miraTor.Model;
 using Xunit;
 
 namespace miraTor.Tests
@@ -11,37 +8,30 @@ namespace miraTor.Tests
     [Collection("db")]
     public class BLLTests
     {
-        private static Model_PE_CheckUp NewCheckUp(string num, string unitCode, int mold, int pay, int bill)
+        private static int NewCheckUp(string num, string unitCode, int mold, int pay, int bill)
         {
-            return new Model_PE_CheckUp
+            return TestData.NewExam(Guid.NewGuid(), e =>
             {
-                CheckUpGuid = Guid.NewGuid(), CheckUpNum = num, UserProfilesGUID = Guid.NewGuid(), ComboGuid = Guid.Empty,
-                CheckUpPattern = 1, CheckUpTeamUnitCode = unitCode, CheckUpTeamUnitBill = bill, ChekUpCategory = 0, ChekUpMold = mold,
-                CheckUpPay = pay, CheckUpMoney = 10m, CheckUpState = 0, ChekUpUser = "admin", ChekUpTime = DateTime.Now, ChekUpOE = 0,
-                ChekUpMainDoctor = "", ChekUpContraindication = "", ChekUpDisease = ""
-            };
+                e.CheckUpNum = num;
+                e.CheckUpTeamUnitCode = unitCode;
+                e.ChekUpMold = mold;
+                e.CheckUpPay = pay;
+                e.CheckUpTeamUnitBill = bill;
+            }).ID;
         }
 
-        private static Model_PE_CheckUp_PriceItem NewItem(Guid checkUpGuid, int num, Guid priceItemGuid, string user, DateTime? time)
+        private static void NewItem(Guid checkUpGuid, int num, Guid priceItemGuid, string user, DateTime? time)
         {
-            return new Model_PE_CheckUp_PriceItem
+            TestData.NewExamItem(checkUpGuid, num, priceItemGuid, 5m, i =>
             {
-                CheckUp_PriceItem_Guid = Guid.NewGuid(), CheckUp_PriceItem_Num = num, CheckUpGuid = checkUpGuid, PriceItemGuid = priceItemGuid,
-                PriceItem_UpPay = 0, PriceItem_RealPrice = 5m, PriceItem_User = "", CheckItemGuidList = "", CheckUpAssess = 0,
-                CheckUpConclusion = "", ChekUpUser = user, ChekUpTime = time, AuditState = 0, AuditUser = ""
-            };
+                i.ChekUpUser = user;
+                i.ChekUpTime = time;
+            });
         }
 
         private static Guid NewPriceItem(string name)
         {
-            var model = new Model_PE_Dict_PriceItem
-            {
-                PriceItemGuid = Guid.NewGuid(), PriceItemType = 0, PriceItemName = name, PriceItemDepartment = 1, PriceItemFeatures = 0,
-                PriceItemSpecimen = 0, PriceItemEquipment = 0, PriceItemHint = "", PriceItem_Cost = 1m, PriceItem_Pricing = 5m,
-                PriceItem_Costing = 1m, PriceItem_CheckItemList = "", PriceItemDocMode = 0, OrderNum = 0, Display = 1
-            };
-            new BLL_PE_Dict_PriceItem().Add(model);
-            return model.PriceItemGuid;
+            return TestData.NewPriceItem(5m, i => i.PriceItemName = name).PriceItemGuid;
         }
 
         [Fact]
@@ -51,7 +41,7 @@ namespace miraTor.Tests
             string unit = "P" + Guid.NewGuid().ToString("N").Substring(0, 12);
             int[] ids = new int[5];
             for (int i = 0; i < 5; i++)
-                ids[i] = bll.Add(NewCheckUp("9000000000" + i, unit, i + 1, 0, 1));
+                ids[i] = NewCheckUp("9000000000" + i, unit, i + 1, 0, 1);
             string where = "1 = 1 And [CheckUpTeamUnitCode] = '" + unit + "'";
 
             DataTable dt = bll.GetListByPage("ID,CAST(ChekUpMold as Nvarchar(40)),CheckUpNum", where, "ID Desc", 3, 4).Tables[0];
@@ -71,8 +61,8 @@ namespace miraTor.Tests
             var bll = new BLL_PE_CheckUp();
             string paid = "8" + DateTime.Now.Ticks.ToString().Substring(8, 10);
             string unpaid = "7" + DateTime.Now.Ticks.ToString().Substring(8, 10);
-            int id = bll.Add(NewCheckUp(paid, "", 2, 1, 1));
-            bll.Add(NewCheckUp(unpaid, "", 2, 0, 1));
+            int id = NewCheckUp(paid, "", 2, 1, 1);
+            NewCheckUp(unpaid, "", 2, 0, 1);
 
             Assert.True(id > 0);
             Assert.Equal(id, bll.GetCheckUpID("[CheckUpNum] = '" + paid + "' And ([CheckUpPay] = 1 Or [CheckUpTeamUnitBill] = 2)"));
@@ -86,9 +76,9 @@ namespace miraTor.Tests
             string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
             Guid done = NewPriceItem("血常规" + tag), second = NewPriceItem("心电图" + tag), third = NewPriceItem("胸透" + tag);
             Guid checkUp = Guid.NewGuid();
-            bll.Add(NewItem(checkUp, 1, done, "admin", DateTime.Now));
-            bll.Add(NewItem(checkUp, 3, third, "", null));
-            bll.Add(NewItem(checkUp, 2, second, "", null));
+            NewItem(checkUp, 1, done, "admin", DateTime.Now);
+            NewItem(checkUp, 3, third, "", null);
+            NewItem(checkUp, 2, second, "", null);
 
             Assert.Equal("心电图" + tag, bll.GetNextPriceItemGuid(checkUp, ""));
             Assert.Equal("胸透" + tag, bll.GetNextPriceItemGuid(checkUp, "'" + second + "'"));
@@ -100,8 +90,8 @@ namespace miraTor.Tests
             var bll = new BLL_PE_CheckUp_PriceItem();
             Guid checkUp = Guid.NewGuid();
             DateTime early = new DateTime(2024, 3, 1, 9, 30, 0), late = new DateTime(2024, 3, 2, 15, 45, 10);
-            bll.Add(NewItem(checkUp, 1, Guid.NewGuid(), "admin", late));
-            bll.Add(NewItem(checkUp, 2, Guid.NewGuid(), "admin", early));
+            NewItem(checkUp, 1, Guid.NewGuid(), "admin", late);
+            NewItem(checkUp, 2, Guid.NewGuid(), "admin", early);
 
             Assert.Equal(late, bll.GetChekUpTime(checkUp));
             Assert.Null(bll.GetChekUpTime(Guid.NewGuid()));
@@ -128,11 +118,7 @@ namespace miraTor.Tests
 
         private static int AddDepartment(string name)
         {
-            SqlParameter[] parameters = {
-                new SqlParameter("@DepartmentName", SqlDbType.NVarChar, 200) { Value = name } };
-            return Convert.ToInt32(Helper_SQL.GetSingle(
-                "insert into PE_Department(DepartmentCode,DepartmentType,DepartmentName,OrderNum,Display) values ('',1,@DepartmentName,0,1);select @@IDENTITY",
-                parameters));
+            return TestData.Insert("insert into PE_Department(DepartmentCode,DepartmentType,DepartmentName,OrderNum,Display) values ('',1,@DepartmentName,0,1)", "@DepartmentName", name);
         }
     }
 }

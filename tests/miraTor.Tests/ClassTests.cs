@@ -1,11 +1,7 @@
 using System;
-using System.Diagnostics;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using miraTor.BLL;
 using miraTor.Class;
 using miraTor.Helper;
@@ -54,12 +50,7 @@ namespace miraTor.Tests
         [Fact]
         public void Test_SQLCon_ReportsARefusedConnection()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-
-            string[] result = Class_Test.Test_SQLCon("Data Source=127.0.0.1," + port + ";Initial Catalog=miraTor;User ID=sa;Password=x;Connect Timeout=5")
+            string[] result = Class_Test.Test_SQLCon("Data Source=127.0.0.1," + TestDb.FreePort() + ";Initial Catalog=miraTor;User ID=sa;Password=x;Connect Timeout=5")
                 .Split(new[] { "|*|" }, StringSplitOptions.None);
 
             Assert.NotEqual("0", result[0]);
@@ -118,55 +109,35 @@ namespace miraTor.Tests
         [Fact]
         public void PrintCheckUpBill_PrintsThePayerAndTheAmountOnThePDFPrinter()
         {
-            string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", ".."));
-            Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(root, "start-printer.sh") + "\"") { UseShellExecute = false }).WaitForExit();
-            Assert.Contains("PDF", PrinterSettings.InstalledPrinters.Cast<string>());
-            string pdfDir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
-            string[] before = Directory.GetFiles(pdfDir, "*.pdf");
-
-            string name = "张三" + new Random().Next(1000, 9999);
-            Guid profile = Guid.NewGuid(), checkUp = Guid.NewGuid();
-            new BLL_PE_UserProfiles().Add(new Model_PE_UserProfiles { UserProfilesGUID = profile, UserProfilesName = name, UserProfilesSex = 1, UserProfilesBirthday = new DateTime(1990, 3, 7) });
-            int id = new BLL_PE_CheckUp().Add(new Model_PE_CheckUp
+            var person = TestData.NewPerson(p => p.UserProfilesBirthday = new DateTime(1990, 3, 7));
+            var exam = TestData.NewExam(person.UserProfilesGUID, e =>
             {
-                CheckUpGuid = checkUp, CheckUpNum = "80000000012", UserProfilesGUID = profile, ComboGuid = Guid.Empty, ChekUpMold = 2,
-                CheckUpPay = 1, CheckUpMoney = 155.50m, CheckUpMoney_RealPrice = 155.50m, ChekUpToll = "admin", ChekUpTollTime = DateTime.Now
+                e.ChekUpMold = 2;
+                e.CheckUpPay = 1;
+                e.CheckUpMoney = 155.50m;
+                e.CheckUpMoney_RealPrice = 155.50m;
+                e.ChekUpToll = "admin";
+                e.ChekUpTollTime = DateTime.Now;
             });
-            AddPaidItem(checkUp, 1, "血常规", 120m);
-            AddPaidItem(checkUp, 2, "心电图", 35.50m);
+            AddPaidItem(exam.CheckUpGuid, 1, "血常规", 120m);
+            AddPaidItem(exam.CheckUpGuid, 2, "心电图", 35.50m);
 
             Class_Function.qUserName = "admin";
-            new Class_Print().PrintCheckUpBill(id);
-
-            string text = "";
-            for (int i = 0; i < 60 && !text.Contains(name); i++)
+            string text = TestData.Printed(person.UserProfilesName, () =>
             {
-                Thread.Sleep(500);
-                foreach (string pdf in Directory.GetFiles(pdfDir, "*.pdf").Except(before))
-                    text += PdfToText(pdf);
-            }
-            Assert.Contains(name, text);
+                Assert.Contains("PDF", PrinterSettings.InstalledPrinters.Cast<string>());
+                new Class_Print().PrintCheckUpBill(exam.ID);
+            });
+
+            Assert.Contains(person.UserProfilesName, text);
             Assert.Contains("155.50", text);
             Assert.Contains("壹佰伍拾伍元伍角整", text);
         }
 
         private static void AddPaidItem(Guid checkUp, int num, string name, decimal price)
         {
-            var item = new Model_PE_Dict_PriceItem { PriceItemGuid = Guid.NewGuid(), PriceItemType = 0, PriceItemName = name, PriceItemDepartment = 1, PriceItem_Pricing = price, Display = 1 };
-            new BLL_PE_Dict_PriceItem().Add(item);
-            new BLL_PE_CheckUp_PriceItem().Add(new Model_PE_CheckUp_PriceItem
-            {
-                CheckUp_PriceItem_Guid = Guid.NewGuid(), CheckUp_PriceItem_Num = num, CheckUpGuid = checkUp, PriceItemGuid = item.PriceItemGuid,
-                PriceItem_UpPay = 1, PriceItem_RealPrice = price
-            });
-        }
-
-        private static string PdfToText(string pdf)
-        {
-            var p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
-            string text = p.StandardOutput.ReadToEnd();
-            p.WaitForExit();
-            return text;
+            Guid item = TestData.NewPriceItem(price, i => i.PriceItemName = name).PriceItemGuid;
+            TestData.NewExamItem(checkUp, num, item, price, i => i.PriceItem_UpPay = 1);
         }
     }
 }

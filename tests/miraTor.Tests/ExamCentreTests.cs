@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.ExceptionServices;
-using System.Threading;
 using System.Windows.Forms;
 using miraTor.BLL;
 using miraTor.Class;
@@ -11,6 +8,8 @@ using miraTor.DAL;
 using miraTor.Model;
 using miraTor.体检中心Windows;
 using Xunit;
+using static miraTor.Tests.FormTestKit;
+using static miraTor.Tests.TestData;
 
 namespace miraTor.Tests
 {
@@ -167,22 +166,20 @@ namespace miraTor.Tests
             public List<Guid> PriceItems = new List<Guid>(), CheckItems = new List<Guid>();
         }
 
-        private static int vSeq;
-
         /// <summary>
         /// A paid exam of a man, with one price item of 内科 (department 1) per name, each holding one
         /// check item 血糖 (3.9 to 5.9 for men, 3.5 to 5.0 for women), as 体检登记_Add writes them.
         /// </summary>
         private static Exam NewExam(params string[] priceItemNames)
         {
-            var exam = new Exam { Guid = Guid.NewGuid(), Num = "9" + DateTime.Now.ToString("MMddHHmmss").Substring(1) + (Interlocked.Increment(ref vSeq) % 10) };
-            var profile = new Model_PE_UserProfiles { UserProfilesGUID = Guid.NewGuid(), UserProfilesNum = exam.Num, UserProfilesName = "张三", UserProfilesSex = 1, UserProfilesIDCardNum = "110101199001011234", UserProfilesBirthday = new DateTime(1990, 1, 1) };
-            new BLL_PE_UserProfiles().Add(profile);
-            exam.ID = new BLL_PE_CheckUp().Add(new Model_PE_CheckUp
+            var person = NewPerson(p =>
             {
-                CheckUpGuid = exam.Guid, CheckUpNum = exam.Num, UserProfilesGUID = profile.UserProfilesGUID, CheckUpPattern = 1, CheckUpTeamUnitCode = "",
-                CheckUpTeamUnitBill = 1, ChekUpCategory = 0, ChekUpMold = 4, CheckUpPay = 1, CheckUpMoney = 0, CheckUpState = 0, ChekUpUser = "admin", ChekUpTime = DateTime.Now
+                p.UserProfilesName = "张三";
+                p.UserProfilesIDCardNum = "110101199001011234";
+                p.UserProfilesBirthday = new DateTime(1990, 1, 1);
             });
+            Model_PE_CheckUp model = TestData.NewExam(person.UserProfilesGUID, e => e.CheckUpPay = 1);
+            var exam = new Exam { ID = model.ID, Guid = model.CheckUpGuid, Num = model.CheckUpNum };
             for (int i = 0; i < priceItemNames.Length; i++)
             {
                 var checkItem = new Model_PE_Dict_CheckItem
@@ -192,14 +189,18 @@ namespace miraTor.Tests
                     CheckItemAssess = 1, CheckItemSummary = 1, CheckItemInputMode = 0, CheckItemRequired = 0, OrderNum = 0, Display = 1
                 };
                 new DAL_PE_Dict_CheckItem().Add(checkItem);
-                var priceItem = new Model_PE_Dict_PriceItem { PriceItemGuid = Guid.NewGuid(), PriceItemType = 0, PriceItemName = priceItemNames[i], PriceItemDepartment = 1, PriceItem_Pricing = 10, PriceItem_CheckItemList = checkItem.CheckItemGuid.ToString(), PriceItemDocMode = 1, OrderNum = 0, Display = 1 };
-                new BLL_PE_Dict_PriceItem().Add(priceItem);
-                Guid guid = Guid.NewGuid(), checkUpCheckItem = Guid.NewGuid();
-                new BLL_PE_CheckUp_PriceItem().Add(new Model_PE_CheckUp_PriceItem
+                var priceItem = NewPriceItem(10m, p =>
                 {
-                    CheckUp_PriceItem_Guid = guid, CheckUp_PriceItem_Num = i + 1, CheckUpGuid = exam.Guid, PriceItemGuid = priceItem.PriceItemGuid, PriceItem_UpPay = 1, PriceItem_RealPrice = 10,
-                    PriceItem_User = "admin", CheckItemGuidList = priceItem.PriceItem_CheckItemList, CheckUpAssess = 0, CheckUpConclusion = "", ChekUpUser = "", AuditState = 0, AuditUser = ""
+                    p.PriceItemName = priceItemNames[i];
+                    p.PriceItem_CheckItemList = checkItem.CheckItemGuid.ToString();
                 });
+                Guid guid = NewExamItem(exam.Guid, i + 1, priceItem.PriceItemGuid, 10m, item =>
+                {
+                    item.PriceItem_UpPay = 1;
+                    item.PriceItem_User = "admin";
+                    item.CheckItemGuidList = priceItem.PriceItem_CheckItemList;
+                }).CheckUp_PriceItem_Guid;
+                Guid checkUpCheckItem = Guid.NewGuid();
                 new BLL_PE_CheckUp_CheckItem().Add(new Model_PE_CheckUp_CheckItem
                 {
                     CheckUp_CheckItem_Guid = checkUpCheckItem, CheckUp_CheckItem_Num = 1, CheckUpGuid = exam.Guid, CheckUp_PriceItem_Guid = guid, CheckItemGuid = checkItem.CheckItemGuid, CheckItemResult = "", CheckItemNormal = 0
@@ -232,66 +233,6 @@ namespace miraTor.Tests
         private static DataGridViewRow[] Rows(Form add)
         {
             return Get<DataGridView>(add, "dataGridView_体检项目").Rows.Cast<DataGridViewRow>().ToArray();
-        }
-
-        private static T Get<T>(object form, string field)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(form);
-            }
-            throw new MissingFieldException(form.GetType().Name, field);
-        }
-
-        /// <summary>Runs a button's Click handler as a click would.</summary>
-        private static void Do(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
-        }
-
-        /// <summary>Runs the body on an STA thread; every message box shown meanwhile is answered OK and its text kept.</summary>
-        private static void Sta(Action<List<string>> body)
-        {
-            Exception error = null;
-            var thread = new Thread(() =>
-            {
-                try { using (var dialogs = new Dialogs()) body(dialogs.Texts); }
-                catch (Exception e) { error = e; }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            if (error is TargetInvocationException) error = error.InnerException;
-            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
-        }
-
-        private sealed class Dialogs : IDisposable
-        {
-            public readonly List<string> Texts = new List<string>();
-            private readonly HashSet<Form> answered = new HashSet<Form>();
-            private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-
-            public Dialogs()
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToArray())
-                    {
-                        if (answered.Add(box))
-                        {
-                            Texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                            box.DialogResult = DialogResult.OK;
-                        }
-                    }
-                };
-                timer.Start();
-            }
-
-            public void Dispose()
-            {
-                timer.Dispose();
-            }
         }
         #endregion
     }

@@ -3,15 +3,14 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using lorveNo;
 using miraTor.Class;
 using miraTor.Helper;
 using Xunit;
+using static miraTor.Tests.FormTestKit;
+using static miraTor.Tests.TestData;
 
 namespace miraTor.Tests
 {
@@ -21,8 +20,6 @@ namespace miraTor.Tests
     [Collection("db")]
     public class LorveNoTests
     {
-        private static readonly BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-        private static readonly string Repo = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", ".."));
         private static readonly string DBConfig = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "DBConfig.xml");
         private readonly TestDb db;
 
@@ -31,22 +28,28 @@ namespace miraTor.Tests
         [Fact]
         public void ConnectionTest_PassesWithTheSavedSettings()
         {
-            using (Form_Main form = Open(DBConfig))
+            Sta(() =>
             {
-                Assert.Null(TestConnection(form));
-                Assert.Contains("数据库连接测试通过", Get<Label>(form, "label_提示").Text);
-            }
+                using (Form_Main form = Open(DBConfig))
+                {
+                    Assert.Null(TestConnection(form));
+                    Assert.Contains("数据库连接测试通过", Get<Label>(form, "label_提示").Text);
+                }
+            });
         }
 
         [Fact]
         public void ConnectionTest_WithAWrongPassword_ShowsTheServersMessage()
         {
-            using (Form_Main form = Open(DBConfig))
+            Sta(() =>
             {
-                Get<TextBox>(form, "uI_ExtendTextBox_密码").Text = "wrong";
-                Assert.Contains("Login failed for user 'sa'.", TestConnection(form));
-                Assert.Contains("数据库连接测试发生错误", Get<Label>(form, "label_提示").Text);
-            }
+                using (Form_Main form = Open(DBConfig))
+                {
+                    Get<TextBox>(form, "uI_ExtendTextBox_密码").Text = "wrong";
+                    Assert.Contains("Login failed for user 'sa'.", TestConnection(form));
+                    Assert.Contains("数据库连接测试发生错误", Get<Label>(form, "label_提示").Text);
+                }
+            });
         }
 
         [Fact]
@@ -54,28 +57,31 @@ namespace miraTor.Tests
         {
             string file = CopyOfDBConfig();
             string runPath = Class_Function.qSoftRunPath;
-            using (Form_Main form = Open(file))
+            Sta(() =>
             {
-                Get<ComboBox>(form, "comboBox_连接模式").SelectedIndex = 0;
-                Get<TextBox>(form, "uI_ExtendTextBox_服务器名称").Text = " db01 ";
-                Get<NumericUpDown>(form, "numericUpDown_服务器端口").Value = 2433;
-                Get<TextBox>(form, "uI_ExtendTextBox_用户名").Text = "lorve";
-                Get<TextBox>(form, "uI_ExtendTextBox_密码").Text = "p@ss";
-                // A folder without miraTor.exe, so saving shows its message instead of starting the program.
-                Class_Function.qSoftRunPath = Path.GetDirectoryName(file);
-                try { Assert.Contains("成功保存", Answer(() => Click(form, "uI_BaseButton_保存_Click"), () => true)); }
-                finally { Class_Function.qSoftRunPath = runPath; }
-            }
+                using (Form_Main form = Open(file))
+                {
+                    Get<ComboBox>(form, "comboBox_连接模式").SelectedIndex = 0;
+                    Get<TextBox>(form, "uI_ExtendTextBox_服务器名称").Text = " db01 ";
+                    Get<NumericUpDown>(form, "numericUpDown_服务器端口").Value = 2433;
+                    Get<TextBox>(form, "uI_ExtendTextBox_用户名").Text = "lorve";
+                    Get<TextBox>(form, "uI_ExtendTextBox_密码").Text = "p@ss";
+                    // A folder without miraTor.exe, so saving shows its message instead of starting the program.
+                    Class_Function.qSoftRunPath = Path.GetDirectoryName(file);
+                    try { Assert.Contains("成功保存", Answer(() => Do(form, "uI_BaseButton_保存_Click"))); }
+                    finally { Class_Function.qSoftRunPath = runPath; }
+                }
 
-            using (Form_Main form = Open(file))
-            {
-                Assert.Equal(0, Get<ComboBox>(form, "comboBox_连接模式").SelectedIndex);
-                Assert.Equal("db01", Get<TextBox>(form, "uI_ExtendTextBox_服务器名称").Text);
-                Assert.Equal(2433, Get<NumericUpDown>(form, "numericUpDown_服务器端口").Value);
-                Assert.Equal("lorve", Get<TextBox>(form, "uI_ExtendTextBox_用户名").Text);
-                Assert.Equal("p@ss", Get<TextBox>(form, "uI_ExtendTextBox_密码").Text);
-                Assert.True(Get<TextBox>(form, "uI_ExtendTextBox_用户名").ReadOnly);
-            }
+                using (Form_Main form = Open(file))
+                {
+                    Assert.Equal(0, Get<ComboBox>(form, "comboBox_连接模式").SelectedIndex);
+                    Assert.Equal("db01", Get<TextBox>(form, "uI_ExtendTextBox_服务器名称").Text);
+                    Assert.Equal(2433, Get<NumericUpDown>(form, "numericUpDown_服务器端口").Value);
+                    Assert.Equal("lorve", Get<TextBox>(form, "uI_ExtendTextBox_用户名").Text);
+                    Assert.Equal("p@ss", Get<TextBox>(form, "uI_ExtendTextBox_密码").Text);
+                    Assert.True(Get<TextBox>(form, "uI_ExtendTextBox_用户名").ReadOnly);
+                }
+            });
             Assert.Equal("miraTor", Helper_XML.GetXmlNodeByXpath(file, "//DBConn//DataBaseName").InnerText);
         }
 
@@ -83,38 +89,32 @@ namespace miraTor.Tests
         public void CreateDatabase_CreatesAMissingDatabaseWithItsTables_ThenReportsItExists()
         {
             // A server of its own with no database yet, unlike the shared one.
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
             string data = Path.Combine(Path.GetTempPath(), "lorveNo-db-" + Guid.NewGuid().ToString("N"));
-            Process server = Process.Start(new ProcessStartInfo("dotnet", "\"" + Path.Combine(Repo, "stubs", "SqlServer", "out", "SqlServer.dll") + "\" --port " + port + " --data \"" + data + "\"")
-            { UseShellExecute = false, RedirectStandardOutput = true });
+            int port;
+            Process server = TestDb.StartServer(data, out port);
             string cwd = Environment.CurrentDirectory;
             try
             {
-                for (int i = 0; ; i++)
-                {
-                    try { using (new TcpClient("127.0.0.1", port)) break; }
-                    catch (SocketException) { if (i == 100) throw; Thread.Sleep(100); }
-                }
                 string file = CopyOfDBConfig();
                 Helper_XML.CreateOrUpdateXmlNodeByXPath(file, "//DBConn", "DataBasePort", port.ToString());
                 // The program runs osql.exe from its working directory, bin/.
                 Environment.CurrentDirectory = Path.Combine(Repo, "bin");
-                using (Form_Main form = Open(file))
+                Sta(() =>
                 {
-                    Assert.Null(Answer(() => Click(form, "uI_BaseButton_创建数据库_Click"), () => true));
-                    Assert.Contains("数据库创建完成", Get<Label>(form, "label_提示").Text);
-                    using (var conn = new SqlConnection("Data Source=127.0.0.1," + port + ";Initial Catalog=miraTor;User ID=sa;Password=" + TestDb.Password))
+                    using (Form_Main form = Open(file))
                     {
-                        conn.Open();
-                        Assert.Equal(1, new SqlCommand("select Count(*) from PE_User where UserName = 'admin'", conn).ExecuteScalar());
-                    }
+                        Assert.Null(Answer(() => Do(form, "uI_BaseButton_创建数据库_Click")));
+                        Assert.Contains("数据库创建完成", Get<Label>(form, "label_提示").Text);
+                        using (var conn = new SqlConnection("Data Source=127.0.0.1," + port + ";Initial Catalog=miraTor;User ID=sa;Password=" + TestDb.Password))
+                        {
+                            conn.Open();
+                            Assert.Equal(1, new SqlCommand("select Count(*) from PE_User where UserName = 'admin'", conn).ExecuteScalar());
+                        }
 
-                    Assert.Null(Answer(() => Click(form, "uI_BaseButton_创建数据库_Click"), () => true));
-                    Assert.Contains("数据库已经存在", Get<Label>(form, "label_提示").Text);
-                }
+                        Assert.Null(Answer(() => Do(form, "uI_BaseButton_创建数据库_Click")));
+                        Assert.Contains("数据库已经存在", Get<Label>(form, "label_提示").Text);
+                    }
+                });
             }
             finally
             {
@@ -131,7 +131,7 @@ namespace miraTor.Tests
         private static Form_Main Open(string dbConfig)
         {
             var form = new Form_Main();
-            typeof(Form_Main).GetField("strXmlFile", Private).SetValue(form, dbConfig);
+            typeof(Form_Main).GetField("strXmlFile", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, dbConfig);
             form.Show();
             return form;
         }
@@ -144,41 +144,20 @@ namespace miraTor.Tests
             return file;
         }
 
-        private static T Get<T>(Form_Main form, string name) => (T)typeof(Form_Main).GetField(name, Private).GetValue(form);
-
-        private static void Click(Form_Main form, string handler) => typeof(Form_Main).GetMethod(handler, Private).Invoke(form, new object[] { null, EventArgs.Empty });
-
         // 连接测试 runs on a BackgroundWorker: wait until it has re-enabled the button.
         private static string TestConnection(Form_Main form)
         {
-            SynchronizationContext before = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            try { return Answer(() => Click(form, "uI_BaseButton_连接测试_Click"), () => Get<Button>(form, "uI_BaseButton_连接测试").Enabled); }
-            finally { SynchronizationContext.SetSynchronizationContext(before); }
+            return Answer(() =>
+            {
+                Do(form, "uI_BaseButton_连接测试_Click");
+                WaitFor(() => Get<Button>(form, "uI_BaseButton_连接测试").Enabled, "连接测试 did not finish");
+            });
         }
 
-        // Runs act and pumps messages until done() holds; a message box shown meanwhile is closed and its text returned.
-        private static string Answer(Action act, Func<bool> done)
+        // Runs act; gives the text of the message box shown meanwhile, or null.
+        private static string Answer(Action act)
         {
-            string text = null;
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-                {
-                    text = (string)box.GetType().GetField("msgbox_text", Private).GetValue(box);
-                    box.Close();
-                }
-            };
-            timer.Start();
-            try
-            {
-                act();
-                for (DateTime until = DateTime.Now.AddSeconds(30); !done() && DateTime.Now < until; Thread.Sleep(10)) Application.DoEvents();
-                Assert.True(done());
-            }
-            finally { timer.Dispose(); }
-            return text;
+            return MessagesOf(act).LastOrDefault();
         }
 
         #endregion

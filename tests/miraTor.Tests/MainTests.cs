@@ -1,23 +1,16 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Data;
-using System.Data.SqlClient;
-using System.Diagnostics;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.ExceptionServices;
-using System.Threading;
 using System.Windows.Forms;
-using miraTor.BLL;
 using miraTor.ChildWindows;
 using miraTor.Class;
 using miraTor.Helper;
-using miraTor.Model;
 using miraTor.UI;
 using miraTor.打印中心Windows;
 using miraTor.数据字典Windows;
 using Xunit;
+using static miraTor.Tests.FormTestKit;
+using static miraTor.Tests.TestData;
 
 namespace miraTor.Tests
 {
@@ -79,8 +72,8 @@ namespace miraTor.Tests
                 Assert.False(module.TopLevel);
                 Assert.True(main.Cwin_首页.IsDisposed);
                 Assert.Equal(new[] { "驾驶体检表", "健康体检证" }, Entries(module).Select(b => b.Text));
-                // The first entry's page is embedded; choosing the other one closes it.
-                Form first = module.Cwin_Page;
+                // An entry's button embeds its page; choosing the other one closes it.
+                Form first = Entry(module, "驾驶体检表");
                 Assert.IsType<Form_打印中心_驾驶体检表>(first);
                 Assert.Same(Find<Panel>(module, "panel_页面"), first.Parent);
                 Entries(module)[1].PerformClick();
@@ -95,30 +88,26 @@ namespace miraTor.Tests
         [Fact]
         public void ModulePage_RecordList_OpensTheDialogNewOrForTheRow_AndReloadsAfterIt()
         {
-            int id = NewPriceItem();
+            int id = NewPriceItem(2m).ID;
             Class_Function.qUserPower = "I@物价项目";
             var opened = new List<string>();
             Sta(messages =>
             {
                 Form_数据字典 module = Open(new Form_数据字典());
-                var list = (Form_记录列表)module.Cwin_Page;
+                var list = (Form_记录列表)Entry(module, "物价项目");
                 DataGridView grid = list.dataGridView_ListInfo;
                 Assert.Equal(id, (int)grid.Rows[0].Cells["ID"].Value);
                 int added = 0;
-                using (new Dialogs(f =>
+                Action<Form_数据字典_物价项目_Add> answer = dialog =>
                 {
-                    var dialog = (Form_数据字典_物价项目_Add)f;
-                    opened.Add(dialog.Text + " " + typeof(Form_数据字典_物价项目_Add).GetField("vID", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog));
-                    added = NewPriceItem();
+                    opened.Add(dialog.Text + " " + Get<int>(dialog, "vID"));
+                    added = NewPriceItem(2m).ID;
                     dialog.Close();
-                }))
-                {
-                    Find<Button>(list, "uI_BaseButton_添加").PerformClick();
-                    Assert.Equal(added, (int)grid.Rows[0].Cells["ID"].Value);
-                    list.GetType().GetMethod("dataGridView_ListInfo_CellMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(list, new object[] { grid, new DataGridViewCellMouseEventArgs(0, 1, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)) });
-                    Assert.Equal(added, (int)grid.Rows[0].Cells["ID"].Value);
-                }
+                };
+                WhenShown(answer, () => Find<Button>(list, "uI_BaseButton_添加").PerformClick());
+                Assert.Equal(added, (int)grid.Rows[0].Cells["ID"].Value);
+                WhenShown(answer, () => Call(list, "dataGridView_ListInfo_CellMouseDoubleClick", grid, DoubleClickAt(1)));
+                Assert.Equal(added, (int)grid.Rows[0].Cells["ID"].Value);
                 Assert.Empty(messages);
                 module.Dispose();
             });
@@ -134,13 +123,7 @@ namespace miraTor.Tests
         {
             LoginForm login = Open(new LoginForm());
             Button button = Find<Button>(login, "uI_BaseButton_登陆");
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!button.Enabled)
-            {
-                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30), "LoginForm's workers did not finish");
-                Pump.Run();
-                Thread.Sleep(20);
-            }
+            WaitFor(() => button.Enabled, "LoginForm's workers did not finish");
             Find<ComboBox>(login, "comboBox用户名").Text = user;
             Find<TextBox>(login, "text密码").Text = password;
             button.PerformClick();
@@ -148,128 +131,9 @@ namespace miraTor.Tests
             return login;
         }
 
-        private static string NewUser(string power)
-        {
-            string name = "u" + DateTime.Now.Ticks % 100000000;
-            Helper_SQL.ExecuteSql("INSERT INTO [PE_User] ([UserType],[UserDepartmentType],[UserSection],[UserDepartment],[UserName],[UserPassword],[UserTrueName],[UserQualification],[UserFreeJurisdiction],[UserInfoModify],[UserCreationTime],[UserOrder],[UserDisplay],[UserPower],[UserAgent],[UserExtShootMode],[UserExtShootEquName],[UserExtExaminePrint],[UserExtAutoExcelColWidth])"
-                + " VALUES (0,1,1,N'1',@Name,@Password,N'测试',0,0,0,GETDATE(),0,1,@Power,N'',0,N'',0,0)",
-                new SqlParameter("@Name", name), new SqlParameter("@Password", Helper_Encrypt.MD5Encrypt("pw")), new SqlParameter("@Power", power));
-            return name;
-        }
-
-        private static int NewPriceItem()
-        {
-            return new BLL_PE_Dict_PriceItem().Add(new Model_PE_Dict_PriceItem
-            {
-                PriceItemGuid = Guid.NewGuid(), PriceItemType = 0, PriceItemName = "项目" + Guid.NewGuid().ToString("N").Substring(0, 8), PriceItemDepartment = 1,
-                PriceItemFeatures = 0, PriceItemSpecimen = 0, PriceItemEquipment = 0, PriceItemHint = "", PriceItem_Cost = 1, PriceItem_Pricing = 2, PriceItem_Costing = 2,
-                PriceItem_CheckItemList = "", PriceItemDocMode = 1, OrderNum = 0, Display = 1
-            });
-        }
-
         private static UI_BaseButton[] Entries(Form_模块 module)
         {
             return Find<Panel>(module, "panel_入口").Controls.Cast<UI_BaseButton>().OrderBy(b => b.Top).ToArray();
-        }
-
-        private static T Open<T>(T form) where T : Form
-        {
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).Single();
-        }
-
-        private static void Raise(Control control, string onEvent, EventArgs e)
-        {
-            control.GetType().GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
-            Application.DoEvents();
-        }
-
-        /// <summary>
-        /// Runs the body on an STA thread; every message box shown meanwhile is closed and its text kept.
-        /// The thread gets its own Pump: Mono's WindowsFormsSynchronizationContext posts to the thread
-        /// of the first control ever made, which an earlier test's thread may have been.
-        /// </summary>
-        private static void Sta(Action<List<string>> body)
-        {
-            Exception error = null;
-            bool autoInstall = WindowsFormsSynchronizationContext.AutoInstall;
-            var thread = new Thread(() =>
-            {
-                var messages = new List<string>();
-                try
-                {
-                    WindowsFormsSynchronizationContext.AutoInstall = false;
-                    SynchronizationContext.SetSynchronizationContext(new Pump());
-                    using (new Dialogs(null, messages)) body(messages);
-                }
-                catch (Exception e) { error = e; }
-                finally { WindowsFormsSynchronizationContext.AutoInstall = autoInstall; }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromMinutes(2)), "the forms did not finish");
-            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
-        }
-
-        /// <summary>
-        /// Keeps what a BackgroundWorker posts back (RunWorkerCompleted) until Run calls it on this thread.
-        /// </summary>
-        private sealed class Pump : SynchronizationContext
-        {
-            private readonly ConcurrentQueue<Action> posted = new ConcurrentQueue<Action>();
-
-            public override void Post(SendOrPostCallback d, object state)
-            {
-                posted.Enqueue(() => d(state));
-            }
-
-            public static void Run()
-            {
-                Action a;
-                while (((Pump)Current).posted.TryDequeue(out a)) a();
-                Application.DoEvents();
-            }
-        }
-
-        /// <summary>
-        /// While in use, answers the modal windows: a message box is closed (its text kept), any other form
-        /// goes to the handler.
-        /// </summary>
-        private sealed class Dialogs : IDisposable
-        {
-            private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            private readonly HashSet<Form> seen = new HashSet<Form>();
-
-            public Dialogs(Action<Form> handler, List<string> messages = null)
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
-                    {
-                        if (!seen.Add(form)) continue;
-                        if (form.GetType().Name == "MessageBoxForm")
-                        {
-                            if (messages == null) { seen.Remove(form); continue; }
-                            messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
-                            form.Close();
-                        }
-                        else if (handler != null) handler(form);
-                        else seen.Remove(form);
-                    }
-                };
-                timer.Start();
-            }
-
-            public void Dispose()
-            {
-                timer.Dispose();
-            }
         }
 
         #endregion

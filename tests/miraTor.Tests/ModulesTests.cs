@@ -1,24 +1,18 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.ExceptionServices;
-using System.Threading;
 using System.Windows.Forms;
 using miraTor.BLL;
 using miraTor.ChildWindows;
 using miraTor.Class;
-using miraTor.Helper;
-using miraTor.Model;
 using miraTor.主检工作Windows;
 using miraTor.学生体检Windows;
 using miraTor.数据字典Windows;
 using miraTor.杂项Windows;
 using Xunit;
+using static miraTor.Tests.FormTestKit;
+using static miraTor.Tests.TestData;
 
 namespace miraTor.Tests
 {
@@ -44,7 +38,7 @@ namespace miraTor.Tests
 
             Sta(() =>
             {
-                var page = Page(Open(new Form_学生体检()), "体检信息");
+                var page = Entry(Open(new Form_学生体检()), "体检信息");
                 WhenShown<Form_学生体检_体检信息_Add>(form =>
                 {
                     WhenShown<Form_选择学校>(pick =>
@@ -97,11 +91,11 @@ namespace miraTor.Tests
         public void Package_WithTwoItems_IsSavedAndReopensWithThemTicked()
         {
             string name = "套餐" + Stamp();
-            Guid a = NewPriceItem(), b = NewPriceItem();
+            Guid a = NewPriceItem(20m).PriceItemGuid, b = NewPriceItem(20m).PriceItemGuid;
 
             Sta(() =>
             {
-                var page = Page(Open(new Form_数据字典()), "体检套餐");
+                var page = Entry(Open(new Form_数据字典()), "体检套餐");
                 WhenShown<Form_数据字典_体检套餐_Add>(form =>
                 {
                     Find<ComboBox>(form, "comboBox_套餐分类").SelectedValue = "4";
@@ -134,7 +128,7 @@ namespace miraTor.Tests
 
             Sta(() =>
             {
-                var page = Page(Open(new Form_数据字典()), "物价项目");
+                var page = Entry(Open(new Form_数据字典()), "物价项目");
                 WhenShown<Form_数据字典_物价项目_Add>(form =>
                 {
                     Find<TextBox>(form, "uI_ExtendTextBox_物价名称").Text = name;
@@ -160,9 +154,8 @@ namespace miraTor.Tests
         [Fact]
         public void Settlements_ShowTheTotalsOfThePeriod()
         {
-            string user = "cashier" + Stamp();
+            string user = NewUser();
             DateTime inside = DateTime.Today.AddDays(-2), outside = DateTime.Today.AddDays(-45);
-            Insert("Insert Into [PE_User] ([UserName],[UserTrueName],[UserPassword],[UserOrder],[UserDisplay]) Values (@U,@U,'',0,1)", "@U", user);
             foreach (var d in new[] { new { Time = inside, Money = 100m }, new { Time = outside, Money = 999m } })
             {
                 Insert("Insert Into [PE_Finance_Daily] ([DailyTime],[DailyChargeItem],[DailyUser],[DailyNum],[DailyMoney],[DailyContents],[DailyTollUser],[DailyTollTime]) Values (@T,1,@U,2,@M,'','admin',@T)",
@@ -179,7 +172,7 @@ namespace miraTor.Tests
 
             Sta(() =>
             {
-                var page = Page(Open(new Form_个人中心()), "报账信息");
+                var page = Entry(Open(new Form_个人中心()), "报账信息");
                 Assert.EndsWith("应缴：180.00，实缴：100.00，欠缴：80.00。", Find<Label>(page, "label_合计").Text);
                 var grid = Find<DataGridView>(page, "dataGridView_ListInfo");
                 Assert.Equal(new object[] { "180.00" }, Column(grid, "应缴金额"));
@@ -191,26 +184,16 @@ namespace miraTor.Tests
         [Fact]
         public void HealthCertificate_IsPrintedAsAPdfWithThePersonsName()
         {
-            string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", ".."));
-            Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(root, "start-printer.sh") + "\"") { UseShellExecute = false }).WaitForExit();
-            string pdfDir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
-            string[] before = Directory.GetFiles(pdfDir, "*.pdf");
             var exam = NewExam(2, 1, true, "");
 
-            Sta(() =>
+            string text = Printed(exam.Name, () => Sta(() =>
             {
-                var page = Page(Open(new Form_打印中心()), "健康体检证");
+                var page = Entry(Open(new Form_打印中心()), "健康体检证");
                 Search(page, "姓名", exam.Name);
-                var messages = Answering(() => Raise(Find<DataGridView>(page, "dataGridView_ListInfo"), "OnCellMouseDoubleClick", DoubleClickAt(0)));
+                var messages = MessagesOf(() => Raise(Find<DataGridView>(page, "dataGridView_ListInfo"), "OnCellMouseDoubleClick", DoubleClickAt(0)));
                 Assert.Equal(new[] { "您确定要打印健康体检证吗?" }, messages);
-            });
+            }));
 
-            string text = "";
-            for (int i = 0; i < 60 && !text.Contains(exam.Name); i++)
-            {
-                Thread.Sleep(500);
-                text = string.Join("\n", Directory.GetFiles(pdfDir, "*.pdf").Except(before).Select(PdfToText));
-            }
             Assert.Contains(exam.Name, text);
         }
 
@@ -222,7 +205,7 @@ namespace miraTor.Tests
 
             Sta(() =>
             {
-                var page = Page(Open(new Form_打印中心()), "职业体检表");
+                var page = Entry(Open(new Form_打印中心()), "职业体检表");
                 Search(page, "身份证号", exam.IDCard);
                 var grid = Find<DataGridView>(page, "dataGridView_ListInfo");
                 Assert.Equal(new object[] { exam.Name }, Column(grid, "姓名"));
@@ -242,7 +225,7 @@ namespace miraTor.Tests
 
             Sta(() =>
             {
-                var page = Page(Open(new Form_主检工作()), "主检结果");
+                var page = Entry(Open(new Form_主检工作()), "主检结果");
                 var grid = Find<DataGridView>(page, "dataGridView_ListInfo");
                 WhenShown<Form_主检工作_主检结果_历次已检信息>(form =>
                 {
@@ -263,11 +246,11 @@ namespace miraTor.Tests
 
             Sta(() =>
             {
-                var page = Page(Open(new Form_主检工作()), "禁忌证处理");
+                var page = Entry(Open(new Form_主检工作()), "禁忌证处理");
                 Search(page, "姓名", family);
                 var grid = Find<DataGridView>(page, "dataGridView_ListInfo");
                 Assert.Equal(new object[] { with.Name }, Column(grid, "姓名"));
-                var messages = Answering(() => Raise(grid, "OnCellMouseDoubleClick", DoubleClickAt(0)));
+                var messages = MessagesOf(() => Raise(grid, "OnCellMouseDoubleClick", DoubleClickAt(0)));
                 Assert.StartsWith("演示版本暂不提供“禁忌证处理”输出功能", messages.Single());
             });
         }
@@ -280,52 +263,36 @@ namespace miraTor.Tests
             public Guid Person;
         }
 
-        private static int serial;
-
-        private static string Stamp()
-        {
-            return DateTime.Now.ToString("HHmmss") + Interlocked.Increment(ref serial);
-        }
-
         /// <summary>
         /// A finished exam (state 2) of a new person, or of person when given.
         /// </summary>
         private static Exam NewExam(int mold, int oe, bool chief, string contraindication, Guid? person = null,
             string name = null, string toll = null, DateTime? tollTime = null, decimal paid = 0m)
         {
-            var exam = new Exam { Name = name ?? "赵" + Stamp(), IDCard = "11010119800101" + (1000 + Interlocked.Increment(ref serial) % 9000), Num = "6" + DateTime.Now.ToString("HHmmss") + (1000 + Interlocked.Increment(ref serial)) };
-            if (person == null)
+            var exam = new Exam { Name = name ?? "赵" + Stamp(), IDCard = "11010119800101" + (1000 + Next() % 9000) };
+            exam.Person = person ?? NewPerson(p =>
             {
-                exam.Person = Guid.NewGuid();
-                new BLL_PE_UserProfiles().Add(new Model_PE_UserProfiles
-                {
-                    UserProfilesGUID = exam.Person, UserProfilesNum = "", UserProfilesName = exam.Name, UserProfilesSex = 1, UserProfilesBirthday = new DateTime(1980, 1, 1),
-                    UserProfilesIDCardNum = exam.IDCard, UserProfilesCardID = "K" + Stamp()
-                });
-            }
-            else
+                p.UserProfilesName = exam.Name;
+                p.UserProfilesBirthday = new DateTime(1980, 1, 1);
+                p.UserProfilesIDCardNum = exam.IDCard;
+                p.UserProfilesCardID = "K" + Stamp();
+            }).UserProfilesGUID;
+            exam.Num = TestData.NewExam(exam.Person, e =>
             {
-                exam.Person = person.Value;
-            }
-            new BLL_PE_CheckUp().Add(new Model_PE_CheckUp
-            {
-                CheckUpGuid = Guid.NewGuid(), CheckUpNum = exam.Num, UserProfilesGUID = exam.Person, ComboGuid = Guid.Empty, CheckUpPattern = 1, CheckUpTeamUnitCode = "",
-                CheckUpTeamUnitBill = 1, ChekUpCategory = 0, ChekUpMold = mold, CheckUpState = 2, ChekUpUser = "admin", ChekUpTime = DateTime.Now,
-                CheckUpPay = toll == null ? 0 : 1, CheckUpMoney = paid, CheckUpMoney_RealPrice = paid, ChekUpToll = toll, ChekUpTollTime = tollTime,
-                ChekUpMainDoctor = chief ? "系统管理员" : "", ChekUpMainTime = DateTime.Now, ChekUpContraindication = contraindication, ChekUpDisease = "", ChekUpOE = oe
-            });
+                e.ChekUpMold = mold;
+                e.CheckUpState = 2;
+                e.CheckUpPay = toll == null ? 0 : 1;
+                e.CheckUpMoney = paid;
+                e.CheckUpMoney_RealPrice = paid;
+                e.ChekUpToll = toll;
+                e.ChekUpTollTime = tollTime;
+                e.ChekUpMainDoctor = chief ? "系统管理员" : "";
+                e.ChekUpMainTime = DateTime.Now;
+                e.ChekUpContraindication = contraindication;
+                e.ChekUpDisease = "";
+                e.ChekUpOE = oe;
+            }).CheckUpNum;
             return exam;
-        }
-
-        private static Guid NewPriceItem()
-        {
-            var item = new Model_PE_Dict_PriceItem
-            {
-                PriceItemGuid = Guid.NewGuid(), PriceItemType = 0, PriceItemName = "项目" + Stamp(), PriceItemDepartment = 1, PriceItemFeatures = 0, PriceItemSpecimen = 0,
-                PriceItemEquipment = 0, PriceItemHint = "", PriceItem_Cost = 1m, PriceItem_Pricing = 20m, PriceItem_Costing = 1m, PriceItem_CheckItemList = "", PriceItemDocMode = 1, OrderNum = 0, Display = 1
-            };
-            new BLL_PE_Dict_PriceItem().Add(item);
-            return item.PriceItemGuid;
         }
 
         private static Guid NewCheckItem(int department)
@@ -335,68 +302,9 @@ namespace miraTor.Tests
                 "@G", guid, "@N", "检查" + Stamp(), "@D", department);
             return guid;
         }
-
-        private static void Insert(string sql, params object[] nameValue)
-        {
-            var parms = new List<SqlParameter>();
-            for (int i = 0; i < nameValue.Length; i += 2)
-            {
-                parms.Add(new SqlParameter((string)nameValue[i], nameValue[i + 1]));
-            }
-            Helper_SQL.ExecuteSql(sql, parms.ToArray());
-        }
-
-        private static string PdfToText(string pdf)
-        {
-            var p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
-            string text = p.StandardOutput.ReadToEnd();
-            p.WaitForExit();
-            return text;
-        }
         #endregion
 
         #region 窗体操作
-        private static void Sta(Action body)
-        {
-            Exception error = null;
-            var thread = new Thread(() =>
-            {
-                try { body(); }
-                catch (Exception e) { error = e; }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromMinutes(3)), "the form did not finish");
-            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
-        }
-
-        private static T Open<T>(T form) where T : Form
-        {
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        /// <summary>
-        /// Clicks a module's entry and returns the page it embeds.
-        /// </summary>
-        private static Form Page(Form_模块 module, string entry)
-        {
-            Click(module, "uI_BaseButton_" + entry);
-            return module.Cwin_Page;
-        }
-
-        private static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).Single();
-        }
-
-        private static void Click(Control root, string button)
-        {
-            Find<Button>(root, button).PerformClick();
-            Application.DoEvents();
-        }
-
         private static void Search(Form page, string type, string key)
         {
             Find<ComboBox>(page, "comboBox_sType").SelectedItem = type;
@@ -420,78 +328,6 @@ namespace miraTor.Tests
         private static IEnumerable<Guid> Ticked(DataGridView grid)
         {
             return grid.Rows.Cast<DataGridViewRow>().Where(r => true.Equals(r.Cells[0].FormattedValue)).Select(r => (Guid)r.Cells[2].Value);
-        }
-
-        /// <summary>
-        /// Raises a control's event the way the mouse does (its protected On... method).
-        /// </summary>
-        private static void Raise(Control control, string onEvent, EventArgs e)
-        {
-            control.GetType().GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
-            Application.DoEvents();
-        }
-
-        private static DataGridViewCellMouseEventArgs DoubleClickAt(int row)
-        {
-            return new DataGridViewCellMouseEventArgs(0, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
-        }
-
-        /// <summary>
-        /// Runs open and answers each message box it shows with its first button (OK); returns their texts.
-        /// </summary>
-        private static List<string> Answering(Action open)
-        {
-            var messages = new List<string>();
-            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
-                        f.Controls.OfType<Button>().OrderBy(b => b.Left).First().PerformClick();
-                    }
-                };
-                timer.Start();
-                open();
-            }
-            return messages;
-        }
-
-        /// <summary>
-        /// Runs open, which shows a dialog of type T, and hands that dialog to handle; a message box met
-        /// meanwhile, or what handle throws, closes the dialog and fails the test.
-        /// </summary>
-        private static void WhenShown<T>(Action<T> handle, Action open) where T : Form
-        {
-            var messages = new List<string>();
-            bool handled = false;
-            Exception error = null;
-            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
-                    {
-                        if (f.GetType().Name == "MessageBoxForm")
-                        {
-                            messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
-                            f.Close();
-                        }
-                        else if (f is T && !handled)
-                        {
-                            handled = true;
-                            try { handle((T)f); }
-                            catch (Exception x) { error = x; f.Close(); }
-                        }
-                    }
-                };
-                timer.Start();
-                open();
-            }
-            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
-            Assert.Empty(messages);
-            Assert.True(handled);
         }
         #endregion
     }

@@ -6,9 +6,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.ExceptionServices;
-using System.Threading;
 using System.Windows.Forms;
 using miraTor.BLL;
 using miraTor.Class;
@@ -16,6 +13,8 @@ using miraTor.Helper;
 using miraTor.Model;
 using miraTor.检前登记Windows;
 using Xunit;
+using static miraTor.Tests.FormTestKit;
+using static miraTor.Tests.TestData;
 
 namespace miraTor.Tests
 {
@@ -39,7 +38,7 @@ namespace miraTor.Tests
             var person = NewPerson();
             person.UserProfilesIDCardNum = "11010119" + Stamp().PadLeft(10, '0').Substring(0, 10);
             new BLL_PE_UserProfiles().Update(person);
-            Guid a = NewPriceItem(30m, 0, 2), b = NewPriceItem(40m, 0, 1);
+            Guid a = NewPriceItem(30m, 0, 2), b = NewPriceItem(40m, 0, 1), dropped = NewPriceItem(25m, 0, 1);
             string card = Path.Combine(Path.GetTempPath(), "card" + Stamp() + ".txt");
             File.WriteAllText(card, "姓名=" + person.UserProfilesName + "\n公民身份号码=" + person.UserProfilesIDCardNum + "\n");
             Environment.SetEnvironmentVariable("MIRATOR_IDCARD", card);
@@ -53,7 +52,9 @@ namespace miraTor.Tests
                 Assert.Equal(person.UserProfilesName, Find<Label>(form, "label_姓名").Text);
                 Combo(form, "comboBox_体检方式").SelectedIndex = 1;
                 Combo(form, "comboBox_体检类型").SelectedValue = "4";
-                PickItems(form, a, b);
+                PickItems(form, a, dropped, b);
+                // An item double-clicked in the list is removed (the question answered OK).
+                MessagesOf(() => Raise(Find<DataGridView>(form, "dataGridView_检查项目"), "OnCellMouseDoubleClick", DoubleClickAt(1)));
                 Click(form, "uI_BaseButton_确定");
                 Assert.True(form.IsDisposed);
             });
@@ -238,22 +239,14 @@ namespace miraTor.Tests
         }
 
         #region 数据
-        private static int serial;
-
-        private static string Stamp()
-        {
-            return DateTime.Now.ToString("HHmmss") + Interlocked.Increment(ref serial);
-        }
-
         private static Model_PE_UserProfiles NewPerson()
         {
-            var person = new Model_PE_UserProfiles
+            return TestData.NewPerson(p =>
             {
-                UserProfilesGUID = Guid.NewGuid(), UserProfilesNum = "", UserProfilesName = "张" + Stamp(), UserProfilesSex = 1, UserProfilesMarriage = 0,
-                UserProfilesIDCardNum = "", UserProfilesAddress = "北京市示例路" + Stamp() + "号", UserProfilesTel = "1380000" + Stamp().Substring(0, 4)
-            };
-            person.ID = new BLL_PE_UserProfiles().Add(person);
-            return person;
+                p.UserProfilesMarriage = 0;
+                p.UserProfilesAddress = "北京市示例路" + Stamp() + "号";
+                p.UserProfilesTel = "1380000" + Stamp().Substring(0, 4);
+            });
         }
 
         /// <summary>
@@ -261,15 +254,13 @@ namespace miraTor.Tests
         /// </summary>
         private static Guid NewPriceItem(decimal price, int type, int checkItems)
         {
-            var item = new Model_PE_Dict_PriceItem
+            return TestData.NewPriceItem(price, item =>
             {
-                PriceItemGuid = Guid.NewGuid(), PriceItemType = type, PriceItemName = "项目" + Stamp(), PriceItemDepartment = 1, PriceItemFeatures = 0,
-                PriceItemSpecimen = type == 1 ? DictID(15, "血液") : 0, PriceItemEquipment = 0, PriceItemHint = "", PriceItem_Cost = 1m, PriceItem_Pricing = price,
-                PriceItem_Costing = 1m, PriceItem_CheckItemList = string.Join(",", Enumerable.Range(0, checkItems).Select(i => Guid.NewGuid())),
-                PriceItemDocMode = 0, OrderNum = 0, Display = 1
-            };
-            new BLL_PE_Dict_PriceItem().Add(item);
-            return item.PriceItemGuid;
+                item.PriceItemType = type;
+                item.PriceItemSpecimen = type == 1 ? DictID(15, "血液") : 0;
+                item.PriceItem_CheckItemList = string.Join(",", Enumerable.Range(0, checkItems).Select(i => Guid.NewGuid()));
+                item.PriceItemDocMode = 0;
+            }).PriceItemGuid;
         }
 
         private static int NewCombo(int moneyMode, decimal money, params Guid[] items)
@@ -334,87 +325,12 @@ namespace miraTor.Tests
 
         private static void DoubleClick(TreeView tree, TreeNode node)
         {
-            var e = new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 2, 0, 0);
-            typeof(TreeView).GetMethod("OnNodeMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree, new object[] { e });
-            Application.DoEvents();
-        }
-
-        private static void Sta(Action body)
-        {
-            Exception error = null;
-            var thread = new Thread(() =>
-            {
-                try { body(); }
-                catch (Exception e) { error = e; }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromMinutes(3)), "the form did not finish");
-            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
-        }
-
-        private static T Open<T>(T form) where T : Form
-        {
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).Single();
+            Raise(tree, "OnNodeMouseDoubleClick", new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 2, 0, 0));
         }
 
         private static ComboBox Combo(Control root, string name)
         {
             return Find<ComboBox>(root, name);
-        }
-
-        private static void Click(Form form, string button)
-        {
-            Find<Button>(form, button).PerformClick();
-            Application.DoEvents();
-        }
-
-        private static void Call(Form form, string method, params object[] args)
-        {
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
-        }
-
-        /// <summary>
-        /// Runs open, which shows a dialog of type T, and hands that dialog to handle; a message box met
-        /// meanwhile, or what handle throws, closes the window and fails the test.
-        /// </summary>
-        private static void WhenShown<T>(Action<T> handle, Action open) where T : Form
-        {
-            var messages = new List<string>();
-            bool handled = false;
-            Exception error = null;
-            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
-                    {
-                        if (f.GetType().Name == "MessageBoxForm")
-                        {
-                            messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
-                            f.Close();
-                        }
-                        else if (f is T && !handled)
-                        {
-                            handled = true;
-                            try { handle((T)f); }
-                            catch (Exception x) { error = x; f.Close(); }
-                        }
-                    }
-                };
-                timer.Start();
-                open();
-            }
-            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
-            Assert.Empty(messages);
-            Assert.True(handled);
         }
         #endregion
     }

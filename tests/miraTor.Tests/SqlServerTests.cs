@@ -74,42 +74,5 @@ namespace miraTor.Tests
             Helper_SQL.ExecuteSql("insert into PE_CheckUp(CheckUpGuid,CheckUpPay,ChekUpToll,CheckUpMoney_RealPrice) values ('" + Guid.NewGuid() + "',1,'" + user + "',120.50)");
             Assert.Equal(120.50m, (decimal)Helper_SQL.GetSingle(sql));
         }
-
-        [Fact]
-        public void FormsSql_DateTextOfTheCurrentCultureIsStoredAndMatchedByDateDiff()
-        {
-            // 体检收费 writes DateTime.Now as text and 日报结算 sums the day with DateDiff(d, ..).
-            string user = "t" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Helper_SQL.ExecuteSql("insert into PE_CheckUp(CheckUpGuid,CheckUpPay,ChekUpToll,CheckUpMoney_RealPrice) values ('" + Guid.NewGuid() + "',0,'',0)");
-            object id = Helper_SQL.GetSingle("Select Max(ID) From [PE_CheckUp]");
-            Assert.Equal(0, Helper_SQL.Query("Update [PE_CheckUp] Set [CheckUpPay] = 1,[ChekUpToll] = '" + user + "',[ChekUpTollTime] = '" + DateTime.Now + "',[CheckUpMoney_RealPrice] = 30.5 Where [ID] = " + (int)id).Tables.Count);
-
-            Assert.Equal(30.5m, (decimal)Helper_SQL.GetSingle("Select Sum([CheckUpMoney_RealPrice]) From [PE_CheckUp] Where [CheckUpPay] = 1 And [ChekUpToll] = '" + user + "' And DateDiff(d,ChekUpTollTime,'" + DateTime.Now + "') = 0"));
-            Assert.Equal(0, (int)Helper_SQL.GetSingle("Select Count([CheckUpMoney_RealPrice]) From [PE_CheckUp] Where [ChekUpToll] = '" + user + "' And DateDiff(d,ChekUpTollTime,'" + DateTime.Now.AddDays(1) + "') <= 0"));
-        }
-
-        [Fact]
-        public void FormsSql_CharIndexOrdersUpperCaseGuidsByALowerCaseList()
-        {
-            // 体检登记 lists price items in the order of its GUID list (.NET writes GUIDs in lower case).
-            Guid a = Guid.NewGuid(), b = Guid.NewGuid();
-            foreach (Guid g in new[] { a, b })
-                Helper_SQL.ExecuteSql("insert into PE_Dict_PriceItem(PriceItemGuid,PriceItemType,PriceItemDepartment,PriceItemName,Display) values ('" + g.ToString().ToUpperInvariant() + "',1,1,'x',1)");
-            string list = "'" + b + "','" + a + "'";
-            DataTable t = Helper_SQL.Query("Select [ID],[PriceItemGuid],CAST(PriceItemType as Nvarchar(20)) AS PriceItemType,CAST(PriceItemDepartment as Nvarchar(20)) AS PriceItemDepartment,[PriceItemName] "
-                + "From [PE_Dict_PriceItem] Where [PriceItemGuid] In (" + list + ") And [Display] = 1 Order By CharIndex(Cast([PriceItemGuid] as Nvarchar(Max)), '" + list.Replace("'", "") + "')").Tables[0];
-
-            Assert.Equal(new object[] { b, a }, new[] { t.Rows[0]["PriceItemGuid"], t.Rows[1]["PriceItemGuid"] });
-            Assert.Equal("1", t.Rows[0]["PriceItemType"]);
-        }
-
-        [Theory]
-        [InlineData(TestDb.Password + "x", "miraTor", "18456|*|")]
-        [InlineData(TestDb.Password, "noSuchDb", "4060|*|")]
-        public void Test_SQLCon_ReportsAWrongPasswordAndAMissingDatabase(string password, string database, string expected)
-        {
-            string conn = "Data Source=127.0.0.1," + db.Port + ";Initial Catalog=" + database + ";User ID=" + TestDb.User + ";Password=" + password + ";ConnectRetryCount=0";
-            Assert.StartsWith(expected, Class_Test.Test_SQLCon(conn));
-        }
     }
 }

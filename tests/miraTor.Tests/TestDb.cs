@@ -29,27 +29,13 @@ namespace miraTor.Tests
 
         public TestDb()
         {
-            string repo = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(repo, "miraTor.sln"))) repo = Path.GetDirectoryName(repo.TrimEnd('/', '\\'));
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-
-            var start = new ProcessStartInfo("dotnet", "\"" + Path.Combine(repo, "stubs", "SqlServer", "out", "SqlServer.dll") + "\" --port " + Port + " --data \"" + data + "\"")
-            { UseShellExecute = false, RedirectStandardOutput = true };
-            server = Process.Start(start);
-            server.OutputDataReceived += (s, e) => { };
-            server.BeginOutputReadLine();
-            for (int i = 0; ; i++)
-            {
-                try { using (new TcpClient("127.0.0.1", Port)) break; }
-                catch (SocketException) { if (i == 100 || server.HasExited) throw new InvalidOperationException("the SQL Server stand-in did not start"); Thread.Sleep(100); }
-            }
+            int port;
+            server = StartServer(data, out port);
+            Port = port;
 
             string create = Path.Combine(data, "create.sql");
             File.WriteAllText(create, "CREATE DATABASE [miraTor]");
-            string osql = Path.Combine(repo, "bin", "osql.exe");
+            string osql = Path.Combine(TestData.Repo, "bin", "osql.exe");
             Osql(osql, "-i \"" + create + "\"");
             Osql(osql, "-d miraTor -i \"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "DB", "dbInstallScript.sql") + "\"");
 
@@ -57,6 +43,35 @@ namespace miraTor.Tests
             File.WriteAllText(dbConfig, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\r\n<DBConn>\r\n  <DataBaseConnectionMode>1</DataBaseConnectionMode>\r\n" +
                 "  <DataBaseServer>127.0.0.1</DataBaseServer>\r\n  <DataBasePort>" + Port + "</DataBasePort>\r\n  <DataBaseUser>" + User + "</DataBaseUser>\r\n" +
                 "  <DataBasePass>" + Password + "</DataBasePass>\r\n  <DataBaseName>miraTor</DataBaseName>\r\n</DBConn>\r\n");
+        }
+
+        /// <summary>
+        /// Starts the SQL Server stand-in on a free port with the given data folder and waits until it answers.
+        /// </summary>
+        internal static Process StartServer(string data, out int port)
+        {
+            port = FreePort();
+            var start = new ProcessStartInfo("dotnet", "\"" + Path.Combine(TestData.Repo, "stubs", "SqlServer", "out", "SqlServer.dll") + "\" --port " + port + " --data \"" + data + "\"")
+            { UseShellExecute = false, RedirectStandardOutput = true };
+            Process server = Process.Start(start);
+            server.OutputDataReceived += (s, e) => { };
+            server.BeginOutputReadLine();
+            for (int i = 0; ; i++)
+            {
+                try { using (new TcpClient("127.0.0.1", port)) break; }
+                catch (SocketException) { if (i == 100 || server.HasExited) throw new InvalidOperationException("the SQL Server stand-in did not start"); Thread.Sleep(100); }
+            }
+            return server;
+        }
+
+        /// <summary>A port of 127.0.0.1 that nothing listens on.</summary>
+        internal static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
 
         private void Osql(string osql, string args)
