@@ -2,7 +2,7 @@
 # Starts the SQL Server stand-in (stubs/SqlServer) on 127.0.0.1:1433 with the data folder
 # ~/.miraTor-data (log: ~/.miraTor-data/server.log) when nothing listens there yet, and creates
 # the database miraTor when it does not exist, the way lorveNo's 创建数据库 button does:
-# CREATE DATABASE, then osql -i Config/DB/dbInstallScript.sql. Login: sa / miraTor@2026.
+# CREATE DATABASE, then osql -d miraTor -i Config/DB/dbInstallScript.sql. Login: sa / miraTor@2026.
 set -e
 cd "$(dirname "$0")"
 data="$HOME/.miraTor-data"

@@ -232,13 +232,14 @@ namespace lorveNo
                     curProces.StartInfo.FileName = "osql.exe";
                     // Mode 0 logs in with Windows authentication (-E) and the server alone. Mode 1
                     // passes the SQL login and the port as Do_GetSqlConStr does; with -E the script
-                    // never ran for a SQL login. {0} is the script folder. Quotes are stripped so a
-                    // value cannot end its quoted argument.
+                    // never ran for a SQL login. {0} is the script folder, {2} the database just
+                    // created, which the script fills. Quotes are stripped so a value cannot end its
+                    // quoted argument.
                     string vOsqlLogin = " -E -S \"" + (vDataBaseServer ?? "").Replace("\"", "") + "\"";
                     if (vDataBaseConnectionMode == "1")
                     { vOsqlLogin = string.Format(" -U \"{0}\" -P \"{1}\" -S \"{2}\"", vDataBaseUser.Replace("\"", ""), vDataBasePass.Replace("\"", ""), (vDataBasePort != "0" ? vDataBaseServer + "," + vDataBasePort : vDataBaseServer).Replace("\"", "")); }
-                    curProces.StartInfo.Arguments = string.Format("{1} -i \"{0}dbInstallScript.sql\"",
-                                                                    Class_Function.qSoftRunPath + @"\Config\DB\", vOsqlLogin);
+                    curProces.StartInfo.Arguments = string.Format("{1} -d \"{2}\" -i \"{0}dbInstallScript.sql\"",
+                                                                    Class_Function.qSoftRunPath + @"\Config\DB\", vOsqlLogin, (vDataBaseName ?? "").Replace("\"", ""));
                     curProces.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
 
                     curProces.Start();

@@ -86,9 +86,9 @@ namespace miraTor.Tests
         }
 
         [Fact]
-        public void CreateDatabase_CreatesAMissingDatabaseWithItsTables_ThenReportsItExists()
+        public void CreateDatabase_FillsTheDatabaseItNames_ThenReportsItExists()
         {
-            // A server of its own with no database yet, unlike the shared one.
+            // A server of its own with an empty database miraTor, unlike the shared one.
             string data = Path.Combine(Path.GetTempPath(), "lorveNo-db-" + Guid.NewGuid().ToString("N"));
             int port;
             Process server = TestDb.StartServer(data, out port);
@@ -97,6 +97,13 @@ namespace miraTor.Tests
             {
                 string file = CopyOfDBConfig();
                 Helper_XML.CreateOrUpdateXmlNodeByXPath(file, "//DBConn", "DataBasePort", port.ToString());
+                Helper_XML.CreateOrUpdateXmlNodeByXPath(file, "//DBConn", "DataBaseName", "miraTor2");
+                string login = "Data Source=127.0.0.1," + port + ";User ID=sa;Password=" + TestDb.Password;
+                using (var conn = new SqlConnection(login))
+                {
+                    conn.Open();
+                    new SqlCommand("CREATE DATABASE [miraTor]", conn).ExecuteNonQuery();
+                }
                 // The program runs osql.exe from its working directory, bin/.
                 Environment.CurrentDirectory = Path.Combine(Repo, "bin");
                 Sta(() =>
@@ -105,10 +112,15 @@ namespace miraTor.Tests
                     {
                         Assert.Null(Answer(() => Do(form, "uI_BaseButton_创建数据库_Click")));
                         Assert.Contains("数据库创建完成", Get<Label>(form, "label_提示").Text);
-                        using (var conn = new SqlConnection("Data Source=127.0.0.1," + port + ";Initial Catalog=miraTor;User ID=sa;Password=" + TestDb.Password))
+                        using (var conn = new SqlConnection(login + ";Initial Catalog=miraTor2"))
                         {
                             conn.Open();
                             Assert.Equal(1, new SqlCommand("select Count(*) from PE_User where UserName = 'admin'", conn).ExecuteScalar());
+                        }
+                        using (var conn = new SqlConnection(login + ";Initial Catalog=miraTor"))
+                        {
+                            conn.Open();
+                            Assert.Throws<SqlException>(() => new SqlCommand("select Count(*) from PE_User", conn).ExecuteScalar());
                         }
 
                         Assert.Null(Answer(() => Do(form, "uI_BaseButton_创建数据库_Click")));

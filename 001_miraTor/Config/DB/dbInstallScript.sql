@@ -1,8 +1,6 @@
 ﻿-- miraTor 数据库安装脚本 (T-SQL for SQL Server)
--- Run by lorveNo's 创建数据库 button after CREATE DATABASE: osql -i dbInstallScript.sql.
--- Creates the tables of miraTor.Model and the rows the program needs to run.
-USE [miraTor]
-GO
+-- Run by lorveNo's 创建数据库 button after CREATE DATABASE: osql -d <DataBaseName> -i dbInstallScript.sql.
+-- Creates the tables of miraTor.Model and the rows the program needs to run, in the database osql is given.
 
 CREATE TABLE [dbo].[PE_CheckUP_PriceItem_Images] (
 	[ID] [int] IDENTITY(1,1) NOT NULL,
@@ -726,7 +724,7 @@ INSERT INTO [dbo].[PE_Dict_Extend] ([DictType], [DictName], [DictLock], [OrderNu
 INSERT INTO [dbo].[PE_Dict_Extend] ([DictType], [DictName], [DictLock], [OrderNum], [Display]) VALUES (18, N'防尘口罩', 0, 0, 1);
 INSERT INTO [dbo].[PE_Dict_Extend] ([DictType], [DictName], [DictLock], [OrderNum], [Display]) VALUES (18, N'耳塞', 0, 0, 1);
 INSERT INTO [dbo].[PE_Dict_Extend] ([DictType], [DictName], [DictLock], [OrderNum], [Display]) VALUES (18, N'防毒面具', 0, 0, 1);
-INSERT INTO [dbo].[PE_Dict_Extend] ([DictType], [DictName], [DictLock], [OrderNum], [Display]) VALUES (23, N'居民身份证', 0, 0, 1);
+INSERT INTO [dbo].[PE_Dict_Extend] ([DictType], [DictName], [DictLock], [OrderNum], [Display]) VALUES (23, N'身份证', 0, 0, 1);
 INSERT INTO [dbo].[PE_Dict_Extend] ([DictType], [DictName], [DictLock], [OrderNum], [Display]) VALUES (23, N'护照', 0, 0, 1);
 INSERT INTO [dbo].[PE_Dict_Extend] ([DictType], [DictName], [DictLock], [OrderNum], [Display]) VALUES (24, N'A1', 0, 0, 1);
 INSERT INTO [dbo].[PE_Dict_Extend] ([DictType], [DictName], [DictLock], [OrderNum], [Display]) VALUES (24, N'A2', 0, 0, 1);
@@ -756,6 +754,34 @@ INSERT INTO [dbo].[PE_Section] ([SectionName], [OrderNum], [Display]) VALUES (N'
 GO
 
 INSERT INTO [dbo].[PE_Department] ([DepartmentCode], [DepartmentType], [DepartmentName], [OrderNum], [Display]) VALUES (N'01', 1, N'内科', 0, 1);
+GO
+
+-- 检查项目 of 内科 (物价项目 ticks them, 体检中心 enters their results). CheckItemInputMode: 0 text box, 1 multi-line, 2 combo box.
+-- A number is checked against the floor and ceiling of the person's sex; a text item against its normal value.
+INSERT INTO [dbo].[PE_Dict_CheckItem] ([CheckItemGuid], [CheckItemName], [CheckItemPrickle], [CheckItemDepartment], [CheckItemDefault], [CheckItemNormal], [CheckItemFloor_Man], [CheckItemFloor_Woman], [CheckItemFloor_Hint], [CheckItemUpper_Man], [CheckItemUpper_Woman], [CheckItemUpper_Hint], [CheckItemAssess], [CheckItemSummary], [CheckItemInputMode], [CheckItemRequired], [OrderNum], [Display]) VALUES ('244e79e4-630c-4430-944b-5848059fd3db', N'心率', N'次/分', 1, N'', N'', N'60', N'60', N'心动过缓', N'100', N'100', N'心动过速', 1, 1, 0, 0, 0, 1);
+INSERT INTO [dbo].[PE_Dict_CheckItem] ([CheckItemGuid], [CheckItemName], [CheckItemPrickle], [CheckItemDepartment], [CheckItemDefault], [CheckItemNormal], [CheckItemFloor_Man], [CheckItemFloor_Woman], [CheckItemFloor_Hint], [CheckItemUpper_Man], [CheckItemUpper_Woman], [CheckItemUpper_Hint], [CheckItemAssess], [CheckItemSummary], [CheckItemInputMode], [CheckItemRequired], [OrderNum], [Display]) VALUES ('40340d6a-b02d-4c29-a110-3274b84a5fb6', N'心律', N'', 1, N'齐', N'齐', N'', N'', N'', N'', N'', N'', 1, 1, 2, 0, 0, 1);
+INSERT INTO [dbo].[PE_Dict_CheckItem] ([CheckItemGuid], [CheckItemName], [CheckItemPrickle], [CheckItemDepartment], [CheckItemDefault], [CheckItemNormal], [CheckItemFloor_Man], [CheckItemFloor_Woman], [CheckItemFloor_Hint], [CheckItemUpper_Man], [CheckItemUpper_Woman], [CheckItemUpper_Hint], [CheckItemAssess], [CheckItemSummary], [CheckItemInputMode], [CheckItemRequired], [OrderNum], [Display]) VALUES ('544f9032-89b9-43cd-9327-4bd18114abfe', N'腹部', N'', 1, N'未见异常', N'未见异常', N'', N'', N'', N'', N'', N'', 1, 1, 1, 0, 0, 1);
+GO
+-- 明细辅助编辑工具 and the combo box of a check item: phrases by CheckItemGuid
+INSERT INTO [dbo].[PE_Dict_CheckItemAuxiliary] ([DepartmentID], [CheckItemGuid], [AuxiliaryContents], [OrderNum], [Display]) VALUES (1, '40340d6a-b02d-4c29-a110-3274b84a5fb6', N'齐', 0, 1);
+INSERT INTO [dbo].[PE_Dict_CheckItemAuxiliary] ([DepartmentID], [CheckItemGuid], [AuxiliaryContents], [OrderNum], [Display]) VALUES (1, '40340d6a-b02d-4c29-a110-3274b84a5fb6', N'不齐', 0, 1);
+INSERT INTO [dbo].[PE_Dict_CheckItemAuxiliary] ([DepartmentID], [CheckItemGuid], [AuxiliaryContents], [OrderNum], [Display]) VALUES (1, '544f9032-89b9-43cd-9327-4bd18114abfe', N'未见异常', 0, 1);
+INSERT INTO [dbo].[PE_Dict_CheckItemAuxiliary] ([DepartmentID], [CheckItemGuid], [AuxiliaryContents], [OrderNum], [Display]) VALUES (1, '544f9032-89b9-43cd-9327-4bd18114abfe', N'肝脾肋下未触及', 0, 1);
+GO
+-- 内容编辑工具: phrases by the AuxiliaryClass its callers name (问诊中心, 学生体检, 驾驶员填报事项)
+INSERT INTO [dbo].[PE_Dict_Auxiliary] ([AuxiliaryClass], [AuxiliaryContents], [OrderNum], [Display]) VALUES (N'既往史', N'无', 0, 1);
+INSERT INTO [dbo].[PE_Dict_Auxiliary] ([AuxiliaryClass], [AuxiliaryContents], [OrderNum], [Display]) VALUES (N'既往史', N'高血压', 0, 1);
+INSERT INTO [dbo].[PE_Dict_Auxiliary] ([AuxiliaryClass], [AuxiliaryContents], [OrderNum], [Display]) VALUES (N'(问诊)其它', N'无', 0, 1);
+INSERT INTO [dbo].[PE_Dict_Auxiliary] ([AuxiliaryClass], [AuxiliaryContents], [OrderNum], [Display]) VALUES (N'(问诊)症状', N'无明显不适', 0, 1);
+INSERT INTO [dbo].[PE_Dict_Auxiliary] ([AuxiliaryClass], [AuxiliaryContents], [OrderNum], [Display]) VALUES (N'(问诊)症状', N'头晕', 0, 1);
+INSERT INTO [dbo].[PE_Dict_Auxiliary] ([AuxiliaryClass], [AuxiliaryContents], [OrderNum], [Display]) VALUES (N'(问诊)家族史', N'无', 0, 1);
+INSERT INTO [dbo].[PE_Dict_Auxiliary] ([AuxiliaryClass], [AuxiliaryContents], [OrderNum], [Display]) VALUES (N'(问诊)家族史', N'高血压', 0, 1);
+INSERT INTO [dbo].[PE_Dict_Auxiliary] ([AuxiliaryClass], [AuxiliaryContents], [OrderNum], [Display]) VALUES (N'(问诊)过敏史', N'无', 0, 1);
+INSERT INTO [dbo].[PE_Dict_Auxiliary] ([AuxiliaryClass], [AuxiliaryContents], [OrderNum], [Display]) VALUES (N'(问诊)过敏史', N'青霉素过敏', 0, 1);
+INSERT INTO [dbo].[PE_Dict_Auxiliary] ([AuxiliaryClass], [AuxiliaryContents], [OrderNum], [Display]) VALUES (N'(学生体检)病史询问', N'无', 0, 1);
+INSERT INTO [dbo].[PE_Dict_Auxiliary] ([AuxiliaryClass], [AuxiliaryContents], [OrderNum], [Display]) VALUES (N'(学生体检)需复查项目', N'视力', 0, 1);
+INSERT INTO [dbo].[PE_Dict_Auxiliary] ([AuxiliaryClass], [AuxiliaryContents], [OrderNum], [Display]) VALUES (N'(学生体检)病名', N'近视', 0, 1);
+INSERT INTO [dbo].[PE_Dict_Auxiliary] ([AuxiliaryClass], [AuxiliaryContents], [OrderNum], [Display]) VALUES (N'(驾驶员体检)申告事项', N'无', 0, 1);
 GO
 
 -- 业务收费 lists the charge items with ChargeItem = 2
