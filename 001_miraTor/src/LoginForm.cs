@@ -295,7 +295,7 @@ namespace miraTor
 
         private void label_版权信息_Click(object sender, EventArgs e)
         {
-            Process.Start("http://www.vendor-site.example");
+            Class_Function.Cls_OpenFile("http://www.vendor-site.example");
         }
 
 

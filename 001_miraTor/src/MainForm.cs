@@ -375,7 +375,7 @@ namespace miraTor
         {
             // Despite its name, this button is labelled 帮助中心 and opens the vendor site in the
             // default browser.
-            Process.Start("http://pe-vendor.example");
+            Class_Function.Cls_OpenFile("http://pe-vendor.example");
         }
         #endregion
 

@@ -96,6 +96,8 @@ namespace miraTor.UI
         /// </summary>
         public void Bind()
         {
+            // 先回到第一行: 新数据的行数可能少于原来选中的行号, Mono 的 DataGridView 重新绑定时按原位置移动当前单元格会抛出异常
+            bindingSource.Position = 0;
             if (EventPaging != null)
             {
                 NMax = EventPaging(new EventPagingArg());

@@ -246,7 +246,7 @@ namespace miraTor.Class
 
         #region 打开文件
         /// <summary>
-        /// 用默认程序打开文件(演示表样 PDF)。Linux 上 Mono 的 shell-open 不调用 xdg-open (抛出 "Access denied"),
+        /// 用默认程序打开文件或网址(演示表样 PDF, 版权信息和帮助中心的网址)。Linux 上 Mono 的 shell-open 不调用 xdg-open (抛出 "Access denied"),
         /// 所以直接启动 xdg-open, 路径改为 '/' 形式。
         /// </summary>
         public static void Cls_OpenFile(string byFile)

@@ -3,9 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using miraTor.BLL;
+using miraTor.ChildWindows;
 using miraTor.Class;
 using miraTor.DAL;
 using miraTor.Model;
+using miraTor.UI;
 using miraTor.体检中心Windows;
 using Xunit;
 using static miraTor.Tests.FormTestKit;
@@ -30,19 +32,28 @@ namespace miraTor.Tests
         }
 
         [Fact]
-        public void Inquiry_SavesTheInquiryOfTheExam()
+        public void Inquiry_SavesTheInquiryOfTheExam_AndAStoredDateSurvivesASecondSave()
         {
             Exam exam = NewExam("内科检查");
+            var diagnosed = new DateTime(2020, 3, 4);
             Sta(messages =>
             {
                 var form = new Form_体检中心_问诊中心_Add(exam.ID);
                 form.Show();
                 Get<Control>(form, "uI_ExtendTextBox_既往病史").Text = "高血压";
+                var picker = Get<DateTimePicker>(form, "dateTimePicker_急慢性职业病史_诊断日期");
+                picker.Checked = true;
+                picker.Value = diagnosed;
                 Do(form, "uI_BaseButton_确定_Click");
                 Assert.True(form.IsDisposed);
+
+                form = new Form_体检中心_问诊中心_Add(exam.ID);
+                form.Show();
+                Do(form, "uI_BaseButton_确定_Click");
             });
             Model_PE_CheckUp_Inquiry inquiry = new BLL_PE_CheckUp_Inquiry().GetModel(exam.Guid);
             Assert.Equal("高血压", inquiry.PastIllness);
+            Assert.Equal(diagnosed, inquiry.AcuteAChronicDiagnoseTime);
             Assert.Equal("不吸烟", inquiry.SmokingHistory);
             Assert.Equal("admin", inquiry.InquiryUser);
         }
@@ -154,6 +165,31 @@ namespace miraTor.Tests
                     Assert.Equal(c.Item3, hint.Text);
                 }
                 form.Close();
+            });
+        }
+
+        [Fact]
+        public void InquiryList_ASearchWithALowerRowSelected_RebindsTheList()
+        {
+            Class_Function.qUserPower = "C@问诊中心";
+            string family = "问" + Stamp();
+            for (int i = 0; i < 3; i++)
+            {
+                Guid person = NewPerson(p => p.UserProfilesName = family + i).UserProfilesGUID;
+                TestData.NewExam(person, e => { e.ChekUpMold = 1; e.CheckUpPay = 1; });
+            }
+            Sta(() =>
+            {
+                Form page = Entry(Open(new Form_体检中心()), "问诊中心");
+                var grid = Find<DataGridView>(page, "dataGridView_ListInfo");
+                Find<ComboBox>(page, "comboBox_sType").SelectedItem = "姓名";
+                Find<TextBox>(page, "uI_ExtendTextBox_sKey").Text = family;
+                Click(page, "uI_BaseButton_搜索");
+                grid.CurrentCell = grid.Rows[2].Cells[1];
+                Find<TextBox>(page, "uI_ExtendTextBox_sKey").Text = family + "0";
+                Click(page, "uI_BaseButton_搜索");
+                Assert.Equal(new[] { family + "0" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["姓名"].Value));
+                Assert.Equal("共1条记录", Get<ToolStripLabel>(Get<UI_Pager>(page, "pager"), "toolStripLabel_记录数").Text);
             });
         }
 

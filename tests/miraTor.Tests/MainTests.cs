@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using miraTor.ChildWindows;
@@ -112,6 +114,33 @@ namespace miraTor.Tests
                 module.Dispose();
             });
             Assert.Equal(new[] { "添加物价项目信息 0", "修改物价项目信息 " + id }, opened);
+        }
+
+        [Fact]
+        public void Links_版权信息And帮助中心_OpenTheirAddressesThroughXdgOpen()
+        {
+            // An xdg-open first on PATH that writes down the address it is given.
+            string dir = Path.Combine(Path.GetTempPath(), "xdg-open-" + Stamp()), opened = Path.Combine(dir, "opened");
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + opened + "'\n");
+            Process.Start("chmod", "+x \"" + Path.Combine(dir, "xdg-open") + "\"").WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+            try
+            {
+                Sta(() =>
+                {
+                    LoginForm login = Login("admin", "admin");
+                    Raise(Find<Label>(login, "label_版权信息"), "OnClick", EventArgs.Empty);
+                    login.Dispose();
+                    MainForm main = Open(new MainForm());
+                    Raise(Find<UI_ExtendButton>(main, "uI_ExtendButton_注销"), "OnClick", EventArgs.Empty);
+                    main.Dispose();
+                    WaitFor(() => File.Exists(opened) && File.ReadAllLines(opened).Length == 2, "xdg-open was not started twice");
+                });
+            }
+            finally { Environment.SetEnvironmentVariable("PATH", path); }
+            Assert.Equal(new[] { "http://pe-vendor.example", "http://www.vendor-site.example" }, File.ReadAllLines(opened).OrderBy(a => a));
         }
 
         #region 辅助

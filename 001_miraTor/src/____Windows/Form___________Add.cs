@@ -240,6 +240,7 @@ namespace miraTor.体检中心Windows
             if (vAcuteAChronicDiagnoseTime != null)
             {
                 dateTimePicker_急慢性职业病史_诊断日期.Value = (System.DateTime)vAcuteAChronicDiagnoseTime; //急慢性职业病史_诊断日期
+                dateTimePicker_急慢性职业病史_诊断日期.Checked = true; //Mono 设置 Value 不勾选, .NET 会勾选
             }
             uI_ExtendTextBox_急慢性职业病史_诊断单位.Text = vAcuteAChronicDiagnoseUnit; //急慢性职业病史_诊断单位
             uI_ExtendTextBox_急慢性职业病史_是否痊愈.Text = vAcuteAChronicDiagnoseCure; //急慢性职业病史_是否痊愈
@@ -259,21 +260,25 @@ namespace miraTor.体检中心Windows
             if (vSmokingHistoryStartTime != null)
             {
                 dateTimePicker_吸烟史_开始年月.Value = (System.DateTime)vSmokingHistoryStartTime; //吸烟史_开始年月
+                dateTimePicker_吸烟史_开始年月.Checked = true; //Mono 设置 Value 不勾选, .NET 会勾选
             }
             uI_ExtendTextBox_吸烟史_烟量.Text = vSmokingHistoryVolume; //吸烟史_烟量
             if (vSmokingHistoryEndTime != null)
             {
                 dateTimePicker_吸烟史_戒烟年月.Value = (System.DateTime)vSmokingHistoryEndTime; //吸烟史_戒烟年月
+                dateTimePicker_吸烟史_戒烟年月.Checked = true; //Mono 设置 Value 不勾选, .NET 会勾选
             }
             uI_ExtendTextBox_饮酒史_饮酒情况.Text = vDrinkingHistory; //饮酒史_饮酒情况
             if (vDrinkingHistoryStartTime != null)
             {
                 dateTimePicker_饮酒史_开始年月.Value = (System.DateTime)vDrinkingHistoryStartTime; //饮酒史_开始年月
+                dateTimePicker_饮酒史_开始年月.Checked = true; //Mono 设置 Value 不勾选, .NET 会勾选
             }
             uI_ExtendTextBox_饮酒史_酒量.Text = vDrinkingHistoryVolume; //饮酒史_酒量
             if (vDrinkingHistoryEndTime != null)
             {
                 dateTimePicker_饮酒史_戒酒年月.Value = (System.DateTime)vDrinkingHistoryEndTime; //饮酒史_戒酒年月
+                dateTimePicker_饮酒史_戒酒年月.Checked = true; //Mono 设置 Value 不勾选, .NET 会勾选
             }
             uI_ExtendTextBox_饮酒史_酒质.Text = vDrinkingHistoryVinosity; //饮酒史_酒质
             uI_ExtendTextBox_其它.Text = vOther; //其它
@@ -571,6 +576,7 @@ namespace miraTor.体检中心Windows
                         if (vQuestionnaire.AcuteAChronicDiagnoseTime != null)
                         {
                             dateTimePicker_急慢性职业病史_诊断日期.Value = (System.DateTime)vQuestionnaire.AcuteAChronicDiagnoseTime; //急慢性职业病史_诊断日期
+                            dateTimePicker_急慢性职业病史_诊断日期.Checked = true; //Mono 设置 Value 不勾选, .NET 会勾选
                         }
                         uI_ExtendTextBox_急慢性职业病史_诊断单位.Text = vQuestionnaire.AcuteAChronicDiagnoseUnit; //急慢性职业病史_诊断单位
                         uI_ExtendTextBox_急慢性职业病史_是否痊愈.Text = vQuestionnaire.AcuteAChronicDiagnoseCure; //急慢性职业病史_是否痊愈
@@ -590,21 +596,25 @@ namespace miraTor.体检中心Windows
                         if (vQuestionnaire.SmokingHistoryStartTime != null)
                         {
                             dateTimePicker_吸烟史_开始年月.Value = (System.DateTime)vQuestionnaire.SmokingHistoryStartTime; //吸烟史_开始年月
+                            dateTimePicker_吸烟史_开始年月.Checked = true; //Mono 设置 Value 不勾选, .NET 会勾选
                         }
                         uI_ExtendTextBox_吸烟史_烟量.Text = vQuestionnaire.SmokingHistoryVolume; //吸烟史_烟量
                         if (vQuestionnaire.SmokingHistoryEndTime != null)
                         {
                             dateTimePicker_吸烟史_戒烟年月.Value = (System.DateTime)vQuestionnaire.SmokingHistoryEndTime; //吸烟史_戒烟年月
+                            dateTimePicker_吸烟史_戒烟年月.Checked = true; //Mono 设置 Value 不勾选, .NET 会勾选
                         }
                         uI_ExtendTextBox_饮酒史_饮酒情况.Text = vQuestionnaire.DrinkingHistory; //饮酒史_饮酒情况
                         if (vQuestionnaire.DrinkingHistoryStartTime != null)
                         {
                             dateTimePicker_饮酒史_开始年月.Value = (System.DateTime)vQuestionnaire.DrinkingHistoryStartTime; //饮酒史_开始年月
+                            dateTimePicker_饮酒史_开始年月.Checked = true; //Mono 设置 Value 不勾选, .NET 会勾选
                         }
                         uI_ExtendTextBox_饮酒史_酒量.Text = vQuestionnaire.DrinkingHistoryVolume; //饮酒史_酒量
                         if (vQuestionnaire.DrinkingHistoryEndTime != null)
                         {
                             dateTimePicker_饮酒史_戒酒年月.Value = (System.DateTime)vQuestionnaire.DrinkingHistoryEndTime; //饮酒史_戒酒年月
+                            dateTimePicker_饮酒史_戒酒年月.Checked = true; //Mono 设置 Value 不勾选, .NET 会勾选
                         }
                         uI_ExtendTextBox_饮酒史_酒质.Text = vQuestionnaire.DrinkingHistoryVinosity; //饮酒史_酒质
                         uI_ExtendTextBox_其它.Text = vQuestionnaire.Other; //其它
