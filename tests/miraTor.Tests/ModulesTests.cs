@@ -107,16 +107,19 @@ namespace miraTor.Tests
 
                 var grid = Find<DataGridView>(page, "dataGridView_ListInfo");
                 int row = Column(grid, "套餐名称").IndexOf(name);
+                Assert.Equal(120m, Combo(name)["ComboMoney"]);
                 WhenShown<Form_数据字典_体检套餐_Add>(form =>
                 {
                     Assert.Equal(new[] { a, b }.OrderBy(g => g), Ticked(Find<DataGridView>(form, "dataGridView_ListInfo")).OrderBy(g => g));
-                    form.Close();
+                    // A cleared price is saved as 0, as a cleared sort weight is.
+                    Find<TextBox>(form, "uI_ExtendTextBox_套餐价格").Text = "";
+                    Click(form, "uI_BaseButton_确定");
                 }, () => Raise(grid, "OnCellMouseDoubleClick", DoubleClickAt(row)));
             });
 
-            DataRow combo = new BLL_PE_Dict_Combo().GetList(0, "[ComboName] = '" + name + "'", "ID").Tables[0].Rows.Cast<DataRow>().Single();
+            DataRow combo = Combo(name);
             Assert.Equal(new[] { a, b }.OrderBy(g => g), combo["ComboPriceItemList"].ToString().Split(',').Select(s => new Guid(s)).OrderBy(g => g));
-            Assert.Equal(120m, combo["ComboMoney"]);
+            Assert.Equal(0m, combo["ComboMoney"]);
             Assert.Equal(4, combo["ComboMedicalClass"]);
         }
 
@@ -293,6 +296,11 @@ namespace miraTor.Tests
                 e.ChekUpOE = oe;
             }).CheckUpNum;
             return exam;
+        }
+
+        private static DataRow Combo(string name)
+        {
+            return new BLL_PE_Dict_Combo().GetList(0, "[ComboName] = '" + name + "'", "ID").Tables[0].Rows.Cast<DataRow>().Single();
         }
 
         private static Guid NewCheckItem(int department)

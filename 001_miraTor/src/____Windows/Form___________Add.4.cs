@@ -637,7 +637,7 @@ namespace miraTor.数据字典Windows
                 this.vComboApplySex = int.Parse(this.comboBox_适用性别.SelectedValue.ToString());
                 this.vComboApplyMarriage = int.Parse(this.comboBox_适用婚姻.SelectedValue.ToString());
                 this.vComboMoneyMode = this.comboBox_定价模式.SelectedIndex;
-                this.vComboMoney = decimal.Parse(this.uI_ExtendTextBox_套餐价格.Text.Trim());
+                decimal.TryParse(this.uI_ExtendTextBox_套餐价格.Text.Trim(), out this.vComboMoney);
                 this.vComboPriceItemList = this.textBox_物价项目列表.Text.Trim();
                 this.vOrderNum = int.Parse(this.uI_ExtendTextBox_排序权重.Text.Trim());
                 this.vDisplay = this.checkBox_是否启用.Checked ? 1 : 0;
