@@ -109,6 +109,32 @@ namespace miraTor.Tests
             DataTable details2 = new BLL_PE_Finance_Business_Detail().GetList(0, "ChargeItemDetailName,DetailMoney", "[BusinessID] = " + business.Rows[0]["ID"], "ID Asc").Tables[0];
             Assert.Equal(new[] { "体检卡工本费", "体检卡押金" }, details2.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
         }
+
+        [Fact]
+        public void BusinessCharge_NewOnAClosedDay_IsSavedAndItsReceiptPrinted()
+        {
+            int chargeItem = Insert("Insert Into [PE_Dict_ChargeItem] ([ChargeItem],[ChargeItemName],[OrderNum],[Display]) Values (2,@Name,0,1)", "@Name", "复印" + Stamp());
+            int daily = Insert("Insert Into [PE_Finance_Daily] ([DailyTime],[DailyUser],[DailyMoney]) Values (@Time,@User,0)", "@Time", DateTime.Now, "@User", NewUser());
+            string payer = "缴费人" + Stamp();
+            try
+            {
+                string text = Printed(payer, () => Sta(() =>
+                {
+                    var form = Open(new Form_财务收费_业务收费_Add(0));
+                    Find<ComboBox>(form, "comboBox_收费项目").SelectedValue = chargeItem.ToString();
+                    Find<NumericUpDown>(form, "numericUpDown_收费金额").Value = 5m;
+                    Find<ComboBox>(form, "comboBox_结算部门").SelectedIndex = 1;
+                    Find<TextBox>(form, "uI_ExtendTextBox_缴费人或单位").Text = payer;
+                    Assert.Empty(MessagesOf(() => Click(form, "uI_BaseButton_确定并关闭")));
+                }));
+                Assert.Contains(payer, text);
+                Assert.Equal(1, new BLL_PE_Finance_Business().GetRecordCount("[BusinessContribute] = '" + payer + "'"));
+            }
+            finally
+            {
+                Helper_SQL.ExecuteSql("Delete From [PE_Finance_Daily] Where [ID] = " + daily);
+            }
+        }
         #endregion
 
         #region 体检退费

@@ -103,9 +103,10 @@ namespace miraTor.财务收费Windows
         private void uI_BaseButton_确定并关闭_Click(object sender, EventArgs e)
         {
             // This is the same closed-day test, run against the time shown on the form. On a
-            // closed day the save is skipped and the stored record is printed as it is.
+            // closed day the save of an existing record is skipped and the stored record is
+            // printed as it is.
             int count = (int)Helper.Helper_SQL.GetSingle("Select Count([ID]) From [PE_Finance_Daily] Where datediff(d,[DailyTime],'" + uI_ExtendTextBox_收费时间.Text + "') = 0");
-            if (count == 0)
+            if (count == 0 || vID == 0)
             {
                 if (!Cls_Save())
                 { return; }
@@ -175,10 +176,9 @@ namespace miraTor.财务收费Windows
             if (vID == 0)
             {
                 vID = bll.Add(model);
-                // Detail rows take their BusinessID from the highest ID after the insert. vID
-                // keeps the value returned by Add and is used for the delete below and for
-                // printing.
-                BusinessID = (int)Helper.Helper_SQL.GetSingle("Select Max(ID) From [PE_Finance_Business]");
+                // Detail rows take their BusinessID from the value returned by Add. vID keeps
+                // the same value and is used for the delete below and for printing.
+                BusinessID = vID;
             }
             else
             {
