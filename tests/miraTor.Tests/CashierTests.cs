@@ -252,12 +252,16 @@ namespace miraTor.Tests
             {
                 var form = Open(new Form_财务收费_日报结算_Add(0));
                 Find<ComboBox>(form, "comboBox_上缴人").SelectedValue = user;
-                Find<TextBox>(form, "uI_ExtendTextBox_实缴金额").Text = "8,8.00";
+                var paidIn = Find<TextBox>(form, "uI_ExtendTextBox_实缴金额");
+                paidIn.Text = "8,8.00";
                 messages = MessagesOf(() => Click(form, "uI_BaseButton_确定"));
+                // Pasted text is not filtered as typed text is.
+                paidIn.Text = "八十八元";
+                messages.AddRange(MessagesOf(() => Click(form, "uI_BaseButton_确定")));
                 form.Close();
             });
 
-            Assert.Equal(new[] { "实缴金额输入错误!" }, messages);
+            Assert.Equal(new[] { "实缴金额输入错误!", "实缴金额输入错误!" }, messages);
             Assert.Equal(0, new BLL_PE_Finance_Daily().GetRecordCount("[DailyUser] = '" + user + "'"));
         }
         #endregion

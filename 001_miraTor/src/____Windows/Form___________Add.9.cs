@@ -116,7 +116,13 @@ namespace miraTor.财务收费Windows
                 MessageBox.Show("请输入实缴金额!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            if (decimal.Parse(uI_ExtendTextBox_实缴金额.Text.Trim()) <= 0)
+            decimal v实缴金额;
+            if (!decimal.TryParse(uI_ExtendTextBox_实缴金额.Text.Trim(), out v实缴金额))
+            {
+                MessageBox.Show("实缴金额输入错误!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+            if (v实缴金额 <= 0)
             {
                 MessageBox.Show("实缴金额不能为0!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
