@@ -279,6 +279,11 @@ namespace miraTor.体检中心Windows
                     Cls_判断是否异常(comboBox);
                     Cls_加载辅助内容(comboBox);
                 } 
+                // A stored abnormal tick is kept even when the value itself passes the check.
+                if (dt.Rows[i]["CheckItemNormal"].ToString() == "1")
+                {
+                    checkBox.Checked = true;
+                }
             }
 
             // Re-read here so the summary, verdict and audit fields reflect the stored row after
