@@ -366,11 +366,11 @@ namespace miraTor.UI
             {
                 re=false;
             }
-            if (CutImageArea.Width <= MiniWidth)
+            if (CutImageArea.Width <= MiniWidth && mouseDirection != MouseDirection.N && mouseDirection != MouseDirection.NE)
             {
                 re = false;
             }
-            if (CutImageArea.Height <= MiniHeight)
+            if (CutImageArea.Height <= MiniHeight && mouseDirection != MouseDirection.W && mouseDirection != MouseDirection.SW)
             {
                 re = false;
             }
@@ -556,7 +556,7 @@ namespace miraTor.UI
                 RectEndPoint = e.Location;
 
                 // 重新计算绘制的 截图区域
-                CutImageArea = new Rectangle(RectStartPoint,new Size(e.X - RectStartPoint.X,e.Y - RectStartPoint.Y));
+                CutImageArea = new Rectangle(System.Math.Min(RectStartPoint.X, e.X), System.Math.Min(RectStartPoint.Y, e.Y), System.Math.Abs(e.X - RectStartPoint.X), System.Math.Abs(e.Y - RectStartPoint.Y));
                 Invalidate();
             }
         }
