@@ -164,8 +164,20 @@ namespace miraTor.Tests
                     Assert.True(c.Item2 == flag.Checked, c.Item1);
                     Assert.Equal(c.Item3, hint.Text);
                 }
+                // The examiner ticks a value within the limits abnormal; reopened, both result forms keep the tick.
+                box.Text = "5.5";
+                flag.Checked = true;
+                Get<ComboBox>(detail, "comboBox_评估").SelectedIndex = 1;
+                Do(detail, "uI_BaseButton_确定_Click");
                 form.Close();
+                foreach (Form again in new Form[] { new Form_体检中心_体检中心_Add(exam.ID), new Form_体检中心_体检管理_Add(exam.ID) })
+                {
+                    again.Show();
+                    Assert.True(((CheckBox)Detail(again).Controls.Find("ck_" + exam.CheckItems[0], true)[0]).Checked, again.Text);
+                    again.Close();
+                }
             });
+            Assert.Equal(1, CheckItem(exam.CheckItems[0]).CheckItemNormal);
         }
 
         [Fact]

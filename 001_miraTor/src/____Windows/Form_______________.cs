@@ -270,9 +270,8 @@ namespace miraTor.体检中心Windows
                 if (iInputMode == 0 || iInputMode == 1)
                 {
                     // This runs after the row is added to panel_main because the check looks up
-                    // the row's checkbox there. With a non-empty result it overwrites the stored
-                    // abnormal flag and can show a hint; with an empty result the stored flag
-                    // stays.
+                    // the row's checkbox there. With a non-empty result it sets the abnormal flag
+                    // and can show a hint; with an empty result the stored flag stays.
                     Cls_判断是否异常(txItem);
                     Cls_加载辅助内容(txItem);
                 }
@@ -280,6 +279,11 @@ namespace miraTor.体检中心Windows
                 {
                     Cls_判断是否异常(cbItem);
                     Cls_加载辅助内容(cbItem);
+                }
+                // A stored abnormal tick is kept even when the value itself passes the check.
+                if (dt.Rows[i]["CheckItemNormal"].ToString() == "1")
+                {
+                    ckItem.Checked = true;
                 }
             }
 
