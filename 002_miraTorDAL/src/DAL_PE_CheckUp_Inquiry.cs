@@ -18,46 +18,45 @@ namespace miraTor.DAL
             builder.Append(" values (");
             builder.Append("@InquiryGuid,@CheckUpGuid,@PastIllness,@FamilyHistory,@AllergyHistory,@Other,@Symptom,@AcuteAChronicDiseaseName,@AcuteAChronicDiagnoseTime,@AcuteAChronicDiagnoseUnit,@AcuteAChronicDiagnoseCure,@SmokingHistory,@SmokingHistoryStartTime,@SmokingHistoryVolume,@SmokingHistoryEndTime,@DrinkingHistory,@DrinkingHistoryStartTime,@DrinkingHistoryVolume,@DrinkingHistoryEndTime,@DrinkingHistoryVinosity,@MenstrualHistory,@MenstrualHistoryAge,@MenstrualHistoryCondition,@MenstrualHistoryPeriod,@MenstrualHistoryQuantity,@MenstrualHistoryDysmenorrhea,@MenstrualHistoryMenopause,@ChildbearingHistory,@ChildbearingHistoryPregnancy,@ChildbearingHistoryParturition,@ChildbearingHistoryStillbirth,@ChildbearingHistoryMonster,@ChildbearingHistoryAbortion,@ChildbearingHistoryAbortionCause,@InquiryFinish,@InquiryUser,@InquiryTime)");
             builder.Append(";select @@IDENTITY");
-            SqlParameter[] parameterArray2 = new SqlParameter[] { new SqlParameter("@InquiryGuid", SqlDbType.UniqueIdentifier, 0x10), new SqlParameter("@CheckUpGuid", SqlDbType.UniqueIdentifier, 0x10), new SqlParameter("@PastIllness", SqlDbType.NVarChar, -1), new SqlParameter("@FamilyHistory", SqlDbType.NVarChar, -1), new SqlParameter("@AllergyHistory", SqlDbType.NVarChar, -1), new SqlParameter("@Other", SqlDbType.NVarChar, -1), new SqlParameter("@Symptom", SqlDbType.NVarChar, -1), new SqlParameter("@AcuteAChronicDiseaseName", SqlDbType.NVarChar, 200), new SqlParameter("@AcuteAChronicDiagnoseTime", SqlDbType.DateTime), new SqlParameter("@AcuteAChronicDiagnoseUnit", SqlDbType.NVarChar, 200), new SqlParameter("@AcuteAChronicDiagnoseCure", SqlDbType.NVarChar, 200), new SqlParameter("@SmokingHistory", SqlDbType.NVarChar, 200), new SqlParameter("@SmokingHistoryStartTime", SqlDbType.DateTime), new SqlParameter("@SmokingHistoryVolume", SqlDbType.NVarChar, 200), new SqlParameter("@SmokingHistoryEndTime", SqlDbType.DateTime), new SqlParameter("@DrinkingHistory", SqlDbType.NVarChar, 200), new SqlParameter("@DrinkingHistoryStartTime", SqlDbType.DateTime), new SqlParameter("@DrinkingHistoryVolume", SqlDbType.NVarChar, 200), new SqlParameter("@DrinkingHistoryEndTime", SqlDbType.DateTime), new SqlParameter("@DrinkingHistoryVinosity", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistory", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryAge", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryCondition", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryPeriod", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryQuantity", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryDysmenorrhea", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryMenopause", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistory", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryPregnancy", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryParturition", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryStillbirth", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryMonster", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryAbortion", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryAbortionCause", SqlDbType.NVarChar, 200), new SqlParameter("@InquiryFinish", SqlDbType.SmallInt, 2), new SqlParameter("@InquiryUser", SqlDbType.NVarChar, 20), new SqlParameter("@InquiryTime", SqlDbType.DateTime) };
-            parameterArray2[0].Value = model.InquiryGuid;
-            parameterArray2[1].Value = model.CheckUpGuid;
-            parameterArray2[2].Value = model.PastIllness;
-            parameterArray2[3].Value = model.FamilyHistory;
-            parameterArray2[4].Value = model.AllergyHistory;
-            parameterArray2[5].Value = model.Other;
-            parameterArray2[6].Value = model.Symptom;
-            parameterArray2[7].Value = model.AcuteAChronicDiseaseName;
-            parameterArray2[8].Value = model.AcuteAChronicDiagnoseTime;
-            parameterArray2[9].Value = model.AcuteAChronicDiagnoseUnit;
-            parameterArray2[10].Value = model.AcuteAChronicDiagnoseCure;
-            parameterArray2[11].Value = model.SmokingHistory;
-            parameterArray2[12].Value = model.SmokingHistoryStartTime;
-            parameterArray2[13].Value = model.SmokingHistoryVolume;
-            parameterArray2[14].Value = model.SmokingHistoryEndTime;
-            parameterArray2[15].Value = model.DrinkingHistory;
-            parameterArray2[0x10].Value = model.DrinkingHistoryStartTime;
-            parameterArray2[0x11].Value = model.DrinkingHistoryVolume;
-            parameterArray2[0x12].Value = model.DrinkingHistoryEndTime;
-            parameterArray2[0x13].Value = model.DrinkingHistoryVinosity;
-            parameterArray2[20].Value = model.MenstrualHistory;
-            parameterArray2[0x15].Value = model.MenstrualHistoryAge;
-            parameterArray2[0x16].Value = model.MenstrualHistoryCondition;
-            parameterArray2[0x17].Value = model.MenstrualHistoryPeriod;
-            parameterArray2[0x18].Value = model.MenstrualHistoryQuantity;
-            parameterArray2[0x19].Value = model.MenstrualHistoryDysmenorrhea;
-            parameterArray2[0x1a].Value = model.MenstrualHistoryMenopause;
-            parameterArray2[0x1b].Value = model.ChildbearingHistory;
-            parameterArray2[0x1c].Value = model.ChildbearingHistoryPregnancy;
-            parameterArray2[0x1d].Value = model.ChildbearingHistoryParturition;
-            parameterArray2[30].Value = model.ChildbearingHistoryStillbirth;
-            parameterArray2[0x1f].Value = model.ChildbearingHistoryMonster;
-            parameterArray2[0x20].Value = model.ChildbearingHistoryAbortion;
-            parameterArray2[0x21].Value = model.ChildbearingHistoryAbortionCause;
-            parameterArray2[0x22].Value = model.InquiryFinish;
-            parameterArray2[0x23].Value = model.InquiryUser;
-            parameterArray2[0x24].Value = model.InquiryTime;
-            SqlParameter[] commandParameters = parameterArray2;
-            object single = Helper_SQL.GetSingle(builder.ToString(), commandParameters);
+            SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@InquiryGuid", SqlDbType.UniqueIdentifier, 16), new SqlParameter("@CheckUpGuid", SqlDbType.UniqueIdentifier, 16), new SqlParameter("@PastIllness", SqlDbType.NVarChar, -1), new SqlParameter("@FamilyHistory", SqlDbType.NVarChar, -1), new SqlParameter("@AllergyHistory", SqlDbType.NVarChar, -1), new SqlParameter("@Other", SqlDbType.NVarChar, -1), new SqlParameter("@Symptom", SqlDbType.NVarChar, -1), new SqlParameter("@AcuteAChronicDiseaseName", SqlDbType.NVarChar, 200), new SqlParameter("@AcuteAChronicDiagnoseTime", SqlDbType.DateTime), new SqlParameter("@AcuteAChronicDiagnoseUnit", SqlDbType.NVarChar, 200), new SqlParameter("@AcuteAChronicDiagnoseCure", SqlDbType.NVarChar, 200), new SqlParameter("@SmokingHistory", SqlDbType.NVarChar, 200), new SqlParameter("@SmokingHistoryStartTime", SqlDbType.DateTime), new SqlParameter("@SmokingHistoryVolume", SqlDbType.NVarChar, 200), new SqlParameter("@SmokingHistoryEndTime", SqlDbType.DateTime), new SqlParameter("@DrinkingHistory", SqlDbType.NVarChar, 200), new SqlParameter("@DrinkingHistoryStartTime", SqlDbType.DateTime), new SqlParameter("@DrinkingHistoryVolume", SqlDbType.NVarChar, 200), new SqlParameter("@DrinkingHistoryEndTime", SqlDbType.DateTime), new SqlParameter("@DrinkingHistoryVinosity", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistory", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryAge", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryCondition", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryPeriod", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryQuantity", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryDysmenorrhea", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryMenopause", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistory", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryPregnancy", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryParturition", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryStillbirth", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryMonster", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryAbortion", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryAbortionCause", SqlDbType.NVarChar, 200), new SqlParameter("@InquiryFinish", SqlDbType.SmallInt, 2), new SqlParameter("@InquiryUser", SqlDbType.NVarChar, 20), new SqlParameter("@InquiryTime", SqlDbType.DateTime) };
+            parameters[0].Value = model.InquiryGuid;
+            parameters[1].Value = model.CheckUpGuid;
+            parameters[2].Value = model.PastIllness;
+            parameters[3].Value = model.FamilyHistory;
+            parameters[4].Value = model.AllergyHistory;
+            parameters[5].Value = model.Other;
+            parameters[6].Value = model.Symptom;
+            parameters[7].Value = model.AcuteAChronicDiseaseName;
+            parameters[8].Value = model.AcuteAChronicDiagnoseTime;
+            parameters[9].Value = model.AcuteAChronicDiagnoseUnit;
+            parameters[10].Value = model.AcuteAChronicDiagnoseCure;
+            parameters[11].Value = model.SmokingHistory;
+            parameters[12].Value = model.SmokingHistoryStartTime;
+            parameters[13].Value = model.SmokingHistoryVolume;
+            parameters[14].Value = model.SmokingHistoryEndTime;
+            parameters[15].Value = model.DrinkingHistory;
+            parameters[16].Value = model.DrinkingHistoryStartTime;
+            parameters[17].Value = model.DrinkingHistoryVolume;
+            parameters[18].Value = model.DrinkingHistoryEndTime;
+            parameters[19].Value = model.DrinkingHistoryVinosity;
+            parameters[20].Value = model.MenstrualHistory;
+            parameters[21].Value = model.MenstrualHistoryAge;
+            parameters[22].Value = model.MenstrualHistoryCondition;
+            parameters[23].Value = model.MenstrualHistoryPeriod;
+            parameters[24].Value = model.MenstrualHistoryQuantity;
+            parameters[25].Value = model.MenstrualHistoryDysmenorrhea;
+            parameters[26].Value = model.MenstrualHistoryMenopause;
+            parameters[27].Value = model.ChildbearingHistory;
+            parameters[28].Value = model.ChildbearingHistoryPregnancy;
+            parameters[29].Value = model.ChildbearingHistoryParturition;
+            parameters[30].Value = model.ChildbearingHistoryStillbirth;
+            parameters[31].Value = model.ChildbearingHistoryMonster;
+            parameters[32].Value = model.ChildbearingHistoryAbortion;
+            parameters[33].Value = model.ChildbearingHistoryAbortionCause;
+            parameters[34].Value = model.InquiryFinish;
+            parameters[35].Value = model.InquiryUser;
+            parameters[36].Value = model.InquiryTime;
+            object single = Helper_SQL.GetSingle(builder.ToString(), parameters);
             if (single == null)
             {
                 return 0;
@@ -70,10 +69,9 @@ namespace miraTor.DAL
             StringBuilder builder = new StringBuilder();
             builder.Append("delete from PE_CheckUp_Inquiry ");
             builder.Append(" where ID=@ID");
-            SqlParameter[] parameterArray2 = new SqlParameter[] { new SqlParameter("@ID", SqlDbType.Int, 4) };
-            parameterArray2[0].Value = ID;
-            SqlParameter[] commandParameters = parameterArray2;
-            if (Helper_SQL.ExecuteSql(builder.ToString(), commandParameters) > 0)
+            SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@ID", SqlDbType.Int, 4) };
+            parameters[0].Value = ID;
+            if (Helper_SQL.ExecuteSql(builder.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -110,10 +108,9 @@ namespace miraTor.DAL
             StringBuilder builder = new StringBuilder();
             builder.Append("select count(1) from PE_CheckUp_Inquiry");
             builder.Append(" where ID=@ID");
-            SqlParameter[] parameterArray2 = new SqlParameter[] { new SqlParameter("@ID", SqlDbType.Int, 4) };
-            parameterArray2[0].Value = ID;
-            SqlParameter[] commandParameters = parameterArray2;
-            return Helper_SQL.Exists(builder.ToString(), commandParameters);
+            SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@ID", SqlDbType.Int, 4) };
+            parameters[0].Value = ID;
+            return Helper_SQL.Exists(builder.ToString(), parameters);
         }
 
         public Model_PE_CheckUp_Inquiry GetModel(int ID)
@@ -121,11 +118,10 @@ namespace miraTor.DAL
             StringBuilder builder = new StringBuilder();
             builder.Append("select  top 1 ID,InquiryGuid,CheckUpGuid,PastIllness,FamilyHistory,AllergyHistory,Other,Symptom,AcuteAChronicDiseaseName,AcuteAChronicDiagnoseTime,AcuteAChronicDiagnoseUnit,AcuteAChronicDiagnoseCure,SmokingHistory,SmokingHistoryStartTime,SmokingHistoryVolume,SmokingHistoryEndTime,DrinkingHistory,DrinkingHistoryStartTime,DrinkingHistoryVolume,DrinkingHistoryEndTime,DrinkingHistoryVinosity,MenstrualHistory,MenstrualHistoryAge,MenstrualHistoryCondition,MenstrualHistoryPeriod,MenstrualHistoryQuantity,MenstrualHistoryDysmenorrhea,MenstrualHistoryMenopause,ChildbearingHistory,ChildbearingHistoryPregnancy,ChildbearingHistoryParturition,ChildbearingHistoryStillbirth,ChildbearingHistoryMonster,ChildbearingHistoryAbortion,ChildbearingHistoryAbortionCause,InquiryFinish,InquiryUser,InquiryTime from PE_CheckUp_Inquiry ");
             builder.Append(" where ID=@ID");
-            SqlParameter[] parameterArray2 = new SqlParameter[] { new SqlParameter("@ID", SqlDbType.Int, 4) };
-            parameterArray2[0].Value = ID;
-            SqlParameter[] cmdParms = parameterArray2;
+            SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@ID", SqlDbType.Int, 4) };
+            parameters[0].Value = ID;
             Model_PE_CheckUp_Inquiry model = new Model_PE_CheckUp_Inquiry();
-            DataSet set = Helper_SQL.Query(builder.ToString(), cmdParms);
+            DataSet set = Helper_SQL.Query(builder.ToString(), parameters);
             if (set.Tables[0].Rows.Count > 0)
             {
                 return this.DataRowToModel(set.Tables[0].Rows[0]);
@@ -138,11 +134,10 @@ namespace miraTor.DAL
             StringBuilder builder = new StringBuilder();
             builder.Append("select  top 1 ID,InquiryGuid,CheckUpGuid,PastIllness,FamilyHistory,AllergyHistory,Other,Symptom,AcuteAChronicDiseaseName,AcuteAChronicDiagnoseTime,AcuteAChronicDiagnoseUnit,AcuteAChronicDiagnoseCure,SmokingHistory,SmokingHistoryStartTime,SmokingHistoryVolume,SmokingHistoryEndTime,DrinkingHistory,DrinkingHistoryStartTime,DrinkingHistoryVolume,DrinkingHistoryEndTime,DrinkingHistoryVinosity,MenstrualHistory,MenstrualHistoryAge,MenstrualHistoryCondition,MenstrualHistoryPeriod,MenstrualHistoryQuantity,MenstrualHistoryDysmenorrhea,MenstrualHistoryMenopause,ChildbearingHistory,ChildbearingHistoryPregnancy,ChildbearingHistoryParturition,ChildbearingHistoryStillbirth,ChildbearingHistoryMonster,ChildbearingHistoryAbortion,ChildbearingHistoryAbortionCause,InquiryFinish,InquiryUser,InquiryTime from PE_CheckUp_Inquiry ");
             builder.Append(" where CheckUpGuid=@CheckUpGuid");
-            SqlParameter[] parameterArray2 = new SqlParameter[] { new SqlParameter("@CheckUpGuid", SqlDbType.UniqueIdentifier, 0x10) };
-            parameterArray2[0].Value = CheckUpGuid;
-            SqlParameter[] cmdParms = parameterArray2;
+            SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@CheckUpGuid", SqlDbType.UniqueIdentifier, 16) };
+            parameters[0].Value = CheckUpGuid;
             Model_PE_CheckUp_Inquiry model = new Model_PE_CheckUp_Inquiry();
-            DataSet set = Helper_SQL.Query(builder.ToString(), cmdParms);
+            DataSet set = Helper_SQL.Query(builder.ToString(), parameters);
             if (set.Tables[0].Rows.Count > 0)
             {
                 return this.DataRowToModel(set.Tables[0].Rows[0]);
@@ -423,47 +418,46 @@ namespace miraTor.DAL
             builder.Append("InquiryUser=@InquiryUser,");
             builder.Append("InquiryTime=@InquiryTime");
             builder.Append(" where ID=@ID");
-            SqlParameter[] parameterArray2 = new SqlParameter[] { new SqlParameter("@InquiryGuid", SqlDbType.UniqueIdentifier, 0x10), new SqlParameter("@CheckUpGuid", SqlDbType.UniqueIdentifier, 0x10), new SqlParameter("@PastIllness", SqlDbType.NVarChar, -1), new SqlParameter("@FamilyHistory", SqlDbType.NVarChar, -1), new SqlParameter("@AllergyHistory", SqlDbType.NVarChar, -1), new SqlParameter("@Other", SqlDbType.NVarChar, -1), new SqlParameter("@Symptom", SqlDbType.NVarChar, -1), new SqlParameter("@AcuteAChronicDiseaseName", SqlDbType.NVarChar, 200), new SqlParameter("@AcuteAChronicDiagnoseTime", SqlDbType.DateTime), new SqlParameter("@AcuteAChronicDiagnoseUnit", SqlDbType.NVarChar, 200), new SqlParameter("@AcuteAChronicDiagnoseCure", SqlDbType.NVarChar, 200), new SqlParameter("@SmokingHistory", SqlDbType.NVarChar, 200), new SqlParameter("@SmokingHistoryStartTime", SqlDbType.DateTime), new SqlParameter("@SmokingHistoryVolume", SqlDbType.NVarChar, 200), new SqlParameter("@SmokingHistoryEndTime", SqlDbType.DateTime), new SqlParameter("@DrinkingHistory", SqlDbType.NVarChar, 200), new SqlParameter("@DrinkingHistoryStartTime", SqlDbType.DateTime), new SqlParameter("@DrinkingHistoryVolume", SqlDbType.NVarChar, 200), new SqlParameter("@DrinkingHistoryEndTime", SqlDbType.DateTime), new SqlParameter("@DrinkingHistoryVinosity", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistory", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryAge", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryCondition", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryPeriod", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryQuantity", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryDysmenorrhea", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryMenopause", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistory", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryPregnancy", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryParturition", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryStillbirth", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryMonster", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryAbortion", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryAbortionCause", SqlDbType.NVarChar, 200), new SqlParameter("@InquiryFinish", SqlDbType.SmallInt, 2), new SqlParameter("@InquiryUser", SqlDbType.NVarChar, 20), new SqlParameter("@InquiryTime", SqlDbType.DateTime), new SqlParameter("@ID", SqlDbType.Int, 4) };
-            parameterArray2[0].Value = model.InquiryGuid;
-            parameterArray2[1].Value = model.CheckUpGuid;
-            parameterArray2[2].Value = model.PastIllness;
-            parameterArray2[3].Value = model.FamilyHistory;
-            parameterArray2[4].Value = model.AllergyHistory;
-            parameterArray2[5].Value = model.Other;
-            parameterArray2[6].Value = model.Symptom;
-            parameterArray2[7].Value = model.AcuteAChronicDiseaseName;
-            parameterArray2[8].Value = model.AcuteAChronicDiagnoseTime;
-            parameterArray2[9].Value = model.AcuteAChronicDiagnoseUnit;
-            parameterArray2[10].Value = model.AcuteAChronicDiagnoseCure;
-            parameterArray2[11].Value = model.SmokingHistory;
-            parameterArray2[12].Value = model.SmokingHistoryStartTime;
-            parameterArray2[13].Value = model.SmokingHistoryVolume;
-            parameterArray2[14].Value = model.SmokingHistoryEndTime;
-            parameterArray2[15].Value = model.DrinkingHistory;
-            parameterArray2[0x10].Value = model.DrinkingHistoryStartTime;
-            parameterArray2[0x11].Value = model.DrinkingHistoryVolume;
-            parameterArray2[0x12].Value = model.DrinkingHistoryEndTime;
-            parameterArray2[0x13].Value = model.DrinkingHistoryVinosity;
-            parameterArray2[20].Value = model.MenstrualHistory;
-            parameterArray2[0x15].Value = model.MenstrualHistoryAge;
-            parameterArray2[0x16].Value = model.MenstrualHistoryCondition;
-            parameterArray2[0x17].Value = model.MenstrualHistoryPeriod;
-            parameterArray2[0x18].Value = model.MenstrualHistoryQuantity;
-            parameterArray2[0x19].Value = model.MenstrualHistoryDysmenorrhea;
-            parameterArray2[0x1a].Value = model.MenstrualHistoryMenopause;
-            parameterArray2[0x1b].Value = model.ChildbearingHistory;
-            parameterArray2[0x1c].Value = model.ChildbearingHistoryPregnancy;
-            parameterArray2[0x1d].Value = model.ChildbearingHistoryParturition;
-            parameterArray2[30].Value = model.ChildbearingHistoryStillbirth;
-            parameterArray2[0x1f].Value = model.ChildbearingHistoryMonster;
-            parameterArray2[0x20].Value = model.ChildbearingHistoryAbortion;
-            parameterArray2[0x21].Value = model.ChildbearingHistoryAbortionCause;
-            parameterArray2[0x22].Value = model.InquiryFinish;
-            parameterArray2[0x23].Value = model.InquiryUser;
-            parameterArray2[0x24].Value = model.InquiryTime;
-            parameterArray2[0x25].Value = model.ID;
-            SqlParameter[] commandParameters = parameterArray2;
-            if (Helper_SQL.ExecuteSql(builder.ToString(), commandParameters) > 0)
+            SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@InquiryGuid", SqlDbType.UniqueIdentifier, 16), new SqlParameter("@CheckUpGuid", SqlDbType.UniqueIdentifier, 16), new SqlParameter("@PastIllness", SqlDbType.NVarChar, -1), new SqlParameter("@FamilyHistory", SqlDbType.NVarChar, -1), new SqlParameter("@AllergyHistory", SqlDbType.NVarChar, -1), new SqlParameter("@Other", SqlDbType.NVarChar, -1), new SqlParameter("@Symptom", SqlDbType.NVarChar, -1), new SqlParameter("@AcuteAChronicDiseaseName", SqlDbType.NVarChar, 200), new SqlParameter("@AcuteAChronicDiagnoseTime", SqlDbType.DateTime), new SqlParameter("@AcuteAChronicDiagnoseUnit", SqlDbType.NVarChar, 200), new SqlParameter("@AcuteAChronicDiagnoseCure", SqlDbType.NVarChar, 200), new SqlParameter("@SmokingHistory", SqlDbType.NVarChar, 200), new SqlParameter("@SmokingHistoryStartTime", SqlDbType.DateTime), new SqlParameter("@SmokingHistoryVolume", SqlDbType.NVarChar, 200), new SqlParameter("@SmokingHistoryEndTime", SqlDbType.DateTime), new SqlParameter("@DrinkingHistory", SqlDbType.NVarChar, 200), new SqlParameter("@DrinkingHistoryStartTime", SqlDbType.DateTime), new SqlParameter("@DrinkingHistoryVolume", SqlDbType.NVarChar, 200), new SqlParameter("@DrinkingHistoryEndTime", SqlDbType.DateTime), new SqlParameter("@DrinkingHistoryVinosity", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistory", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryAge", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryCondition", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryPeriod", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryQuantity", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryDysmenorrhea", SqlDbType.NVarChar, 200), new SqlParameter("@MenstrualHistoryMenopause", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistory", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryPregnancy", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryParturition", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryStillbirth", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryMonster", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryAbortion", SqlDbType.NVarChar, 200), new SqlParameter("@ChildbearingHistoryAbortionCause", SqlDbType.NVarChar, 200), new SqlParameter("@InquiryFinish", SqlDbType.SmallInt, 2), new SqlParameter("@InquiryUser", SqlDbType.NVarChar, 20), new SqlParameter("@InquiryTime", SqlDbType.DateTime), new SqlParameter("@ID", SqlDbType.Int, 4) };
+            parameters[0].Value = model.InquiryGuid;
+            parameters[1].Value = model.CheckUpGuid;
+            parameters[2].Value = model.PastIllness;
+            parameters[3].Value = model.FamilyHistory;
+            parameters[4].Value = model.AllergyHistory;
+            parameters[5].Value = model.Other;
+            parameters[6].Value = model.Symptom;
+            parameters[7].Value = model.AcuteAChronicDiseaseName;
+            parameters[8].Value = model.AcuteAChronicDiagnoseTime;
+            parameters[9].Value = model.AcuteAChronicDiagnoseUnit;
+            parameters[10].Value = model.AcuteAChronicDiagnoseCure;
+            parameters[11].Value = model.SmokingHistory;
+            parameters[12].Value = model.SmokingHistoryStartTime;
+            parameters[13].Value = model.SmokingHistoryVolume;
+            parameters[14].Value = model.SmokingHistoryEndTime;
+            parameters[15].Value = model.DrinkingHistory;
+            parameters[16].Value = model.DrinkingHistoryStartTime;
+            parameters[17].Value = model.DrinkingHistoryVolume;
+            parameters[18].Value = model.DrinkingHistoryEndTime;
+            parameters[19].Value = model.DrinkingHistoryVinosity;
+            parameters[20].Value = model.MenstrualHistory;
+            parameters[21].Value = model.MenstrualHistoryAge;
+            parameters[22].Value = model.MenstrualHistoryCondition;
+            parameters[23].Value = model.MenstrualHistoryPeriod;
+            parameters[24].Value = model.MenstrualHistoryQuantity;
+            parameters[25].Value = model.MenstrualHistoryDysmenorrhea;
+            parameters[26].Value = model.MenstrualHistoryMenopause;
+            parameters[27].Value = model.ChildbearingHistory;
+            parameters[28].Value = model.ChildbearingHistoryPregnancy;
+            parameters[29].Value = model.ChildbearingHistoryParturition;
+            parameters[30].Value = model.ChildbearingHistoryStillbirth;
+            parameters[31].Value = model.ChildbearingHistoryMonster;
+            parameters[32].Value = model.ChildbearingHistoryAbortion;
+            parameters[33].Value = model.ChildbearingHistoryAbortionCause;
+            parameters[34].Value = model.InquiryFinish;
+            parameters[35].Value = model.InquiryUser;
+            parameters[36].Value = model.InquiryTime;
+            parameters[37].Value = model.ID;
+            if (Helper_SQL.ExecuteSql(builder.ToString(), parameters) > 0)
             {
                 return true;
             }
