@@ -258,7 +258,7 @@ namespace miraTor.DAL
                 }
                 if ((row["AcuteAChronicDiagnoseTime"] != null) && (row["AcuteAChronicDiagnoseTime"].ToString() != ""))
                 {
-                    inquiry.AcuteAChronicDiagnoseTime = new DateTime?(DateTime.Parse(row["AcuteAChronicDiagnoseTime"].ToString()));
+                    inquiry.AcuteAChronicDiagnoseTime = DateTime.Parse(row["AcuteAChronicDiagnoseTime"].ToString());
                 }
                 if (row["AcuteAChronicDiagnoseUnit"] != null)
                 {
@@ -274,7 +274,7 @@ namespace miraTor.DAL
                 }
                 if ((row["SmokingHistoryStartTime"] != null) && (row["SmokingHistoryStartTime"].ToString() != ""))
                 {
-                    inquiry.SmokingHistoryStartTime = new DateTime?(DateTime.Parse(row["SmokingHistoryStartTime"].ToString()));
+                    inquiry.SmokingHistoryStartTime = DateTime.Parse(row["SmokingHistoryStartTime"].ToString());
                 }
                 if (row["SmokingHistoryVolume"] != null)
                 {
@@ -282,7 +282,7 @@ namespace miraTor.DAL
                 }
                 if ((row["SmokingHistoryEndTime"] != null) && (row["SmokingHistoryEndTime"].ToString() != ""))
                 {
-                    inquiry.SmokingHistoryEndTime = new DateTime?(DateTime.Parse(row["SmokingHistoryEndTime"].ToString()));
+                    inquiry.SmokingHistoryEndTime = DateTime.Parse(row["SmokingHistoryEndTime"].ToString());
                 }
                 if (row["DrinkingHistory"] != null)
                 {
@@ -290,7 +290,7 @@ namespace miraTor.DAL
                 }
                 if ((row["DrinkingHistoryStartTime"] != null) && (row["DrinkingHistoryStartTime"].ToString() != ""))
                 {
-                    inquiry.DrinkingHistoryStartTime = new DateTime?(DateTime.Parse(row["DrinkingHistoryStartTime"].ToString()));
+                    inquiry.DrinkingHistoryStartTime = DateTime.Parse(row["DrinkingHistoryStartTime"].ToString());
                 }
                 if (row["DrinkingHistoryVolume"] != null)
                 {
@@ -298,7 +298,7 @@ namespace miraTor.DAL
                 }
                 if ((row["DrinkingHistoryEndTime"] != null) && (row["DrinkingHistoryEndTime"].ToString() != ""))
                 {
-                    inquiry.DrinkingHistoryEndTime = new DateTime?(DateTime.Parse(row["DrinkingHistoryEndTime"].ToString()));
+                    inquiry.DrinkingHistoryEndTime = DateTime.Parse(row["DrinkingHistoryEndTime"].ToString());
                 }
                 if (row["DrinkingHistoryVinosity"] != null)
                 {
@@ -362,7 +362,7 @@ namespace miraTor.DAL
                 }
                 if ((row["InquiryFinish"] != null) && (row["InquiryFinish"].ToString() != ""))
                 {
-                    inquiry.InquiryFinish = new int?(int.Parse(row["InquiryFinish"].ToString()));
+                    inquiry.InquiryFinish = int.Parse(row["InquiryFinish"].ToString());
                 }
                 if (row["InquiryUser"] != null)
                 {
@@ -370,7 +370,7 @@ namespace miraTor.DAL
                 }
                 if ((row["InquiryTime"] != null) && (row["InquiryTime"].ToString() != ""))
                 {
-                    inquiry.InquiryTime = new DateTime?(DateTime.Parse(row["InquiryTime"].ToString()));
+                    inquiry.InquiryTime = DateTime.Parse(row["InquiryTime"].ToString());
                 }
             }
             return inquiry;

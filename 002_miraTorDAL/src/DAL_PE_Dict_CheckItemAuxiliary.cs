@@ -157,37 +157,37 @@ namespace miraTor.DAL
 
 		public Model_PE_Dict_CheckItemAuxiliary DataRowToModel(DataRow row)
 		{
-			Model_PE_Dict_CheckItemAuxiliary dataRowToModel = new Model_PE_Dict_CheckItemAuxiliary();
+			Model_PE_Dict_CheckItemAuxiliary model = new Model_PE_Dict_CheckItemAuxiliary();
 
 			if (row != null)
 			{
 				if (row["ID"] != null && row["ID"].ToString() != "")
 				{
-					dataRowToModel.ID = int.Parse(row["ID"].ToString());
+					model.ID = int.Parse(row["ID"].ToString());
 				}
 				if (row["DepartmentID"] != null && row["DepartmentID"].ToString() != "")
 				{
-					dataRowToModel.DepartmentID = new int?(int.Parse(row["DepartmentID"].ToString()));
+					model.DepartmentID = int.Parse(row["DepartmentID"].ToString());
 				}
 				if (row["CheckItemGuid"] != null && row["CheckItemGuid"].ToString() != "")
 				{
-					dataRowToModel.CheckItemGuid = new Guid(row["CheckItemGuid"].ToString());
+					model.CheckItemGuid = new Guid(row["CheckItemGuid"].ToString());
 				}
 				if (row["AuxiliaryContents"] != null)
 				{
-					dataRowToModel.AuxiliaryContents = row["AuxiliaryContents"].ToString();
+					model.AuxiliaryContents = row["AuxiliaryContents"].ToString();
 				}
 				if (row["OrderNum"] != null && row["OrderNum"].ToString() != "")
 				{
-					dataRowToModel.OrderNum = new int?(int.Parse(row["OrderNum"].ToString()));
+					model.OrderNum = int.Parse(row["OrderNum"].ToString());
 				}
 				if (row["Display"] != null && row["Display"].ToString() != "")
 				{
-					dataRowToModel.Display = new int?(int.Parse(row["Display"].ToString()));
+					model.Display = int.Parse(row["Display"].ToString());
 				}
 			}
 
-			return dataRowToModel;
+			return model;
 		}
 
 		public DataSet GetList(string strWhere)

@@ -187,61 +187,61 @@ namespace miraTor.DAL
 
 		public Model_PE_Dict_Combo DataRowToModel(DataRow row)
 		{
-			Model_PE_Dict_Combo dataRowToModel = new Model_PE_Dict_Combo();
+			Model_PE_Dict_Combo model = new Model_PE_Dict_Combo();
 
 			if (row != null)
 			{
 				if (row["ID"] != null && row["ID"].ToString() != "")
 				{
-					dataRowToModel.ID = int.Parse(row["ID"].ToString());
+					model.ID = int.Parse(row["ID"].ToString());
 				}
 				if (row["ComboGuid"] != null && row["ComboGuid"].ToString() != "")
 				{
-					dataRowToModel.ComboGuid = new Guid(row["ComboGuid"].ToString());
+					model.ComboGuid = new Guid(row["ComboGuid"].ToString());
 				}
 				if (row["ComboMedicalClass"] != null && row["ComboMedicalClass"].ToString() != "")
 				{
-					dataRowToModel.ComboMedicalClass = new int?(int.Parse(row["ComboMedicalClass"].ToString()));
+					model.ComboMedicalClass = int.Parse(row["ComboMedicalClass"].ToString());
 				}
 				if (row["ComboType"] != null && row["ComboType"].ToString() != "")
 				{
-					dataRowToModel.ComboType = new int?(int.Parse(row["ComboType"].ToString()));
+					model.ComboType = int.Parse(row["ComboType"].ToString());
 				}
 				if (row["ComboName"] != null)
 				{
-					dataRowToModel.ComboName = row["ComboName"].ToString();
+					model.ComboName = row["ComboName"].ToString();
 				}
 				if (row["ComboApplySex"] != null && row["ComboApplySex"].ToString() != "")
 				{
-					dataRowToModel.ComboApplySex = new int?(int.Parse(row["ComboApplySex"].ToString()));
+					model.ComboApplySex = int.Parse(row["ComboApplySex"].ToString());
 				}
 				if (row["ComboApplyMarriage"] != null && row["ComboApplyMarriage"].ToString() != "")
 				{
-					dataRowToModel.ComboApplyMarriage = new int?(int.Parse(row["ComboApplyMarriage"].ToString()));
+					model.ComboApplyMarriage = int.Parse(row["ComboApplyMarriage"].ToString());
 				}
 				if (row["ComboMoneyMode"] != null && row["ComboMoneyMode"].ToString() != "")
 				{
-					dataRowToModel.ComboMoneyMode = new int?(int.Parse(row["ComboMoneyMode"].ToString()));
+					model.ComboMoneyMode = int.Parse(row["ComboMoneyMode"].ToString());
 				}
 				if (row["ComboMoney"] != null && row["ComboMoney"].ToString() != "")
 				{
-					dataRowToModel.ComboMoney = new decimal?(decimal.Parse(row["ComboMoney"].ToString()));
+					model.ComboMoney = decimal.Parse(row["ComboMoney"].ToString());
 				}
 				if (row["ComboPriceItemList"] != null)
 				{
-					dataRowToModel.ComboPriceItemList = row["ComboPriceItemList"].ToString();
+					model.ComboPriceItemList = row["ComboPriceItemList"].ToString();
 				}
 				if (row["OrderNum"] != null && row["OrderNum"].ToString() != "")
 				{
-					dataRowToModel.OrderNum = new int?(int.Parse(row["OrderNum"].ToString()));
+					model.OrderNum = int.Parse(row["OrderNum"].ToString());
 				}
 				if (row["Display"] != null && row["Display"].ToString() != "")
 				{
-					dataRowToModel.Display = new int?(int.Parse(row["Display"].ToString()));
+					model.Display = int.Parse(row["Display"].ToString());
 				}
 			}
 
-			return dataRowToModel;
+			return model;
 		}
 
 		public DataSet GetList(string strWhere)

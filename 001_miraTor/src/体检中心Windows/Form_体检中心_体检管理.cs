@@ -330,7 +330,7 @@ namespace miraTor.体检中心Windows
                 // Reads the code by column name before replacing it with the name in the same
                 // cell. A null code gives empty text, and int.Parse throws on it.
                 dataTable.Rows[i][17] = new BLL_PE_Dict_MedicalClass().GetMedicalClassName(int.Parse(dataTable.Rows[i]["ChekUpMold"].ToString()));
-                dataTable.Rows[i][18] = new BLL_PE_Dict_Extend().GetDictName(new int?(int.Parse(dataTable.Rows[i]["ChekUpCategory"].ToString())));
+                dataTable.Rows[i][18] = new BLL_PE_Dict_Extend().GetDictName(int.Parse(dataTable.Rows[i]["ChekUpCategory"].ToString()));
                 dataTable.Rows[i][19] = Class_Function.Cls_CheckUpState(int.Parse(dataTable.Rows[i]["CheckUpState"].ToString()));
             }
 

@@ -653,16 +653,16 @@ namespace miraTor.数据字典Windows
                     // does not set keep their stored values.
                     this.model.ID = this.vID;
                     this.model.ComboGuid = this.vComboGuid;
-                    this.model.ComboMedicalClass = new int?(this.vComboMedicalClass);
-                    this.model.ComboType = new int?(this.vComboType);
+                    this.model.ComboMedicalClass = this.vComboMedicalClass;
+                    this.model.ComboType = this.vComboType;
                     this.model.ComboName = this.vComboName;
-                    this.model.ComboApplySex = new int?(this.vComboApplySex);
-                    this.model.ComboApplyMarriage = new int?(this.vComboApplyMarriage);
-                    this.model.ComboMoneyMode = new int?(this.vComboMoneyMode);
-                    this.model.ComboMoney = new decimal?(this.vComboMoney);
+                    this.model.ComboApplySex = this.vComboApplySex;
+                    this.model.ComboApplyMarriage = this.vComboApplyMarriage;
+                    this.model.ComboMoneyMode = this.vComboMoneyMode;
+                    this.model.ComboMoney = this.vComboMoney;
                     this.model.ComboPriceItemList = this.vComboPriceItemList;
-                    this.model.OrderNum = new int?(this.vOrderNum);
-                    this.model.Display = new int?(this.vDisplay);
+                    this.model.OrderNum = this.vOrderNum;
+                    this.model.Display = this.vDisplay;
                     // vID 0 inserts a new record, and any other value updates the record with that
                     // ID. The form closes only after a save.
                     if (this.vID == 0)

@@ -288,13 +288,13 @@ namespace miraTor.检前登记Windows
 			this.model.ID = this.vID;
 			this.model.DriverInfoGuid = this.vDriverInfoGuid;
 			this.model.CheckUpGuid = this.vCheckUpGuid;
-			this.model.TruckModel = new int?(this.vTruckModel);
+			this.model.TruckModel = this.vTruckModel;
 			this.model.FileNumber = this.vFileNumber;
 			this.model.MailingAddress = this.vMailingAddress;
 			this.model.ContactNumber = this.vContactNumber;
 			this.model.Matter = this.vMatter;
-			this.model.ApplyMode = new int?(this.vApplyMode);
-			this.model.ApplyAgentCodeType = new int?(this.vApplyAgentCodeType);
+			this.model.ApplyMode = this.vApplyMode;
+			this.model.ApplyAgentCodeType = this.vApplyAgentCodeType;
 			this.model.ApplyAgentCodeNum = this.vApplyAgentCodeNum;
 			this.model.ApplyAgentName = this.vApplyAgentName;
 			this.model.ApplyAgentAddress = this.vApplyAgentAddress;
