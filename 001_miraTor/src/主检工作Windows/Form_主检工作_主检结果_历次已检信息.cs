@@ -53,8 +53,8 @@ namespace miraTor.主检工作Windows
         private void Cls_Base_DateList()
         {
             // The result is cast to text so its column is a string column, which lets the loop
-            // below store "正常" or "不正常" in it. The query returns only finished examinations of
-            // this person, newest first.
+            // below store "正常" or "不正常" in it. The query returns this person's finished
+            // examinations other than driver examinations (type 3), newest first.
             DataTable vDateList = Helper_SQL.Query("Select [ID],[CheckUpNum],ChekUpMold,"
                 + "[ChekUpContraindication],[ChekUpDisease],CAST(ChekUpOE as Nvarchar(10)),[ChekUpMainDoctor],[ChekUpMainTime] From [PE_CheckUp] "
                 + "Where [ChekUpMold] <> 3 And [ChekUpOE] > 0 And [UserProfilesGUID] = '" + vUserProfilesGUID + "' Order By [ID] Desc").Tables[0];
