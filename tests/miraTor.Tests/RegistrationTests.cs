@@ -225,6 +225,55 @@ namespace miraTor.Tests
         }
 
         [Fact]
+        public void StandAloneFreeExam_IsPaidAtNoCharge()
+        {
+            Class_Function.qSysStandAlone = true;
+            Class_Function.qUserFreeJurisdiction = 1;
+            var person = NewPerson();
+            Guid item = NewPriceItem(20m, 0, 0);
+
+            Sta(() =>
+            {
+                var form = OpenFor(person.UserProfilesName);
+                Combo(form, "comboBox_体检方式").SelectedIndex = 1;
+                Combo(form, "comboBox_结账方式").SelectedValue = "3";
+                Combo(form, "comboBox_体检类型").SelectedValue = "4";
+                PickItems(form, item);
+                Click(form, "uI_BaseButton_确定");
+            });
+
+            DataRow exam = ExamOf(person.UserProfilesGUID);
+            Assert.Equal(1, exam["CheckUpPay"]);
+            Assert.Equal(20m, exam["CheckUpMoney"]);
+            Assert.Equal(0m, exam["CheckUpMoney_RealPrice"]);
+        }
+
+        [Fact]
+        public void SearchForSeveral_AfterOnePerson_SavesForNoneUntilOneIsChosen()
+        {
+            var first = NewPerson();
+            string name = "李" + Stamp();
+            TestData.NewPerson(p => p.UserProfilesName = name + "甲");
+            TestData.NewPerson(p => p.UserProfilesName = name + "乙");
+            Guid item = NewPriceItem(20m, 0, 0);
+
+            Sta(() =>
+            {
+                var form = OpenFor(first.UserProfilesName);
+                Find<TextBox>(form, "uI_ExtendTextBox_sKey").Text = name;
+                Click(form, "uI_BaseButton_搜索");
+                Assert.Equal(2, Find<DataGridView>(form, "dataGridView_检索人员信息").Rows.Count);
+                Combo(form, "comboBox_体检方式").SelectedIndex = 1;
+                Combo(form, "comboBox_体检类型").SelectedValue = "4";
+                PickItems(form, item);
+                Assert.Equal(new[] { "请选择相应的体检用户!" }, MessagesOf(() => Click(form, "uI_BaseButton_确定")));
+                Assert.False(form.IsDisposed);
+            });
+
+            Assert.Empty(Rows("Select [ID] From [PE_CheckUp] Where [UserProfilesGUID] = @G", first.UserProfilesGUID));
+        }
+
+        [Fact]
         public void WithoutTheFreeRight_FreeIsNotOffered()
         {
             var person = NewPerson();

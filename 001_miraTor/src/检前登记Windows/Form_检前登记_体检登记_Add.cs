@@ -952,7 +952,7 @@ namespace miraTor.检前登记Windows
             {
                 Helper_SQL.Query("Update [PE_CheckUp] Set " +
                 "[CheckUpMoney] = " + vCheckUpMoney + "," +
-                "[CheckUpMoney_RealPrice] = " + vCheckUpMoney +
+                "[CheckUpMoney_RealPrice] = " + (vCheckUpTeamUnitBill == 3 ? 0 : vCheckUpMoney) +
                 " Where [CheckUpGuid] = '" + vCheckUpGuid + "'");
             }
             else
@@ -988,7 +988,7 @@ namespace miraTor.检前登记Windows
 
         /// <summary>
         /// Resets the whole form first, so an empty or unmatched key leaves it disabled with no
-        /// profile.
+        /// profile, and 确定 asks for a person until a match is loaded.
         /// </summary>
         private void uI_BaseButton_搜索_Click(object sender, EventArgs e)
         {
@@ -996,6 +996,7 @@ namespace miraTor.检前登记Windows
             uI_BaseButton_确定.Enabled = false;
 
             vUserProfilesID = 0;
+            uI_ExtendTextBox_CheckUpGuid.Text = "";
             uI_ExtendTextBox_体检号.Text = "";
             comboBox_体检方式.SelectedIndex = 0;
 
