@@ -199,9 +199,12 @@ namespace miraTor.Tests
             Assert.Equal(int.Parse(exam["CheckUpNum"].ToString().Substring(4)), sample["SamplesNum"]);
         }
 
-        [Fact]
-        public void FreeExam_IsPaidAtNoCharge()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void FreeExam_IsPaidAtNoCharge(bool standAlone)
         {
+            Class_Function.qSysStandAlone = standAlone;
             Class_Function.qUserFreeJurisdiction = 1;
             var person = NewPerson();
             Guid blood = NewPriceItem(20m, 1, 0);
@@ -222,30 +225,6 @@ namespace miraTor.Tests
             Assert.Equal(0m, exam["CheckUpMoney_RealPrice"]);
             Assert.Equal(20m, exam["CheckUpMoney"]);
             Assert.Equal(1, Convert.ToInt32(Rows("Select [Display] From [PE_CheckUP_TestSamples] Where [CheckUpGuid] = @G", (Guid)exam["CheckUpGuid"]).Single()[0]));
-        }
-
-        [Fact]
-        public void StandAloneFreeExam_IsPaidAtNoCharge()
-        {
-            Class_Function.qSysStandAlone = true;
-            Class_Function.qUserFreeJurisdiction = 1;
-            var person = NewPerson();
-            Guid item = NewPriceItem(20m, 0, 0);
-
-            Sta(() =>
-            {
-                var form = OpenFor(person.UserProfilesName);
-                Combo(form, "comboBox_体检方式").SelectedIndex = 1;
-                Combo(form, "comboBox_结账方式").SelectedValue = "3";
-                Combo(form, "comboBox_体检类型").SelectedValue = "4";
-                PickItems(form, item);
-                Click(form, "uI_BaseButton_确定");
-            });
-
-            DataRow exam = ExamOf(person.UserProfilesGUID);
-            Assert.Equal(1, exam["CheckUpPay"]);
-            Assert.Equal(20m, exam["CheckUpMoney"]);
-            Assert.Equal(0m, exam["CheckUpMoney_RealPrice"]);
         }
 
         [Fact]
